@@ -1,0 +1,420 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+
+namespace FenroTor
+{
+	#region IMarketBufferEvents_SinkHelper declaration
+	/// <summary>
+	/// Sink that the native market-buffer source calls; each callback forwards to its delegate
+	/// field and is dropped when that field is null.
+	/// </summary>
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ClassInterface(ClassInterfaceType.None)]
+	public sealed class IMarketBufferEvents_SinkHelper:IMarketBufferEvents
+	{
+	
+	    /// <summary>
+	    /// Internal, so only code in this assembly creates sinks; every delegate starts null, so
+	    /// nothing is forwarded until one is assigned.
+	    /// </summary>
+	    internal IMarketBufferEvents_SinkHelper()
+		{
+			m_dwCookie=0;
+			m_StkDataOKDelegate=null;
+			m_StartReceiveDelegate=null;
+			m_StopReceiveDelegate=null;
+			m_StockAlarmDelegate=null;
+			m_ReportNotifyDelegate=null;
+			m_AlarmStartDelegate=null;
+			m_AlarmStopDelegate=null;
+			m_AlarmPleaceOrderDelegate=null;
+		}
+	
+		#region IMarketBufferEvents Members
+	
+		public void StkDataOK(short Count)
+		{
+			// The null check lets one sink type serve any single event; callbacks with no delegate
+			// assigned are ignored.
+			if(m_StkDataOKDelegate != null)m_StkDataOKDelegate(Count);
+		}
+
+		public void StartReceive()
+		{
+			if(m_StartReceiveDelegate != null)m_StartReceiveDelegate();
+		}
+
+		public void StopReceive()
+		{
+			if(m_StopReceiveDelegate != null)m_StopReceiveDelegate();
+		}
+
+		public void StockAlarm(string StkCode,float Price,string Direction,string RemindType)
+		{
+			if(m_StockAlarmDelegate != null)m_StockAlarmDelegate(StkCode,Price,Direction,RemindType);
+		}
+
+		public void ReportNotify(object ReportData)
+		{
+			if(m_ReportNotifyDelegate != null)m_ReportNotifyDelegate(ReportData);
+		}
+
+		public void AlarmStart()
+		{
+			if(m_AlarmStartDelegate != null)m_AlarmStartDelegate();
+		}
+
+		public void AlarmStop()
+		{
+			if(m_AlarmStopDelegate != null)m_AlarmStopDelegate();
+		}
+
+		public void AlarmPleaceOrder(string StkCode,short BsSign,short PriceSign,short NumSign,int Num,float Price,string BsType,string RemindType,string UserID)
+		{
+			// Arguments are passed through unchanged in the order the source supplies them.
+			if(m_AlarmPleaceOrderDelegate != null)m_AlarmPleaceOrderDelegate(StkCode,BsSign,PriceSign,NumSign,Num,Price,BsType,RemindType,UserID);
+		}
+	
+		#endregion
+	
+		public IMarketBufferEvents_StkDataOKEventHandler m_StkDataOKDelegate;
+		public IMarketBufferEvents_StartReceiveEventHandler m_StartReceiveDelegate;
+		public IMarketBufferEvents_StopReceiveEventHandler m_StopReceiveDelegate;
+		public IMarketBufferEvents_StockAlarmEventHandler m_StockAlarmDelegate;
+		public IMarketBufferEvents_ReportNotifyEventHandler m_ReportNotifyDelegate;
+		public IMarketBufferEvents_AlarmStartEventHandler m_AlarmStartDelegate;
+		public IMarketBufferEvents_AlarmStopEventHandler m_AlarmStopDelegate;
+		public IMarketBufferEvents_AlarmPleaceOrderEventHandler m_AlarmPleaceOrderDelegate;
+		/// <summary>
+		/// Holds the Advise cookie for this sink so the same connection can be unadvised later; 0
+		/// means not yet advised.
+		/// </summary>
+		public int m_dwCookie;
+	}
+	#endregion
+
+	#region IIVBSOrderEvents_EventProvider declaration
+	/// <summary>
+	/// Maps .NET event add/remove on the order events onto COM connection-point Advise/Unadvise,
+	/// one sink helper per added handler.
+	/// </summary>
+	internal sealed class IIVBSOrderEvents_EventProvider:IIVBSOrderEvents_Event,IDisposable
+	{
+	
+		public IIVBSOrderEvents_EventProvider(object RCWObj)
+		{
+			// The cast throws InvalidCastException when the object is not a connection point
+			// container, so construction fails before any subscription is made.
+			m_ConnectionPointContainer=(System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) RCWObj;
+		}
+
+		public void Dispose()
+		{
+			// Only suppresses finalization; it does not unadvise the sinks or release the
+			// connection point, so callers must remove every handler they added to detach from the
+			// source.
+			GC.SuppressFinalize(this);
+		}
+
+		private void Init()
+		{
+			// Connection point for the order-events source interface; FindConnectionPoint throws
+			// if the component does not expose it.
+			Guid guidInterface=new Guid(0x2BCC23E8,0x368E,0x45A2,0x9F,0xE2,0x68,0x9C,0x00,0x8F,0xBE,0x7E);
+			m_ConnectionPointContainer.FindConnectionPoint(ref guidInterface,out m_ConnectionPoint);
+			m_aEventSinkHelpers=new ArrayList();
+		}
+
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+		private ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+		#region IIVBSOrderEvents_Event Members
+
+		public void add_UpdateHolding(IIVBSOrderEvents_UpdateHoldingEventHandler d)
+		{
+			// All add and remove paths lock this instance so that Init, the list and the
+			// connection point change together.
+			lock(this)
+			{
+				// Init runs lazily on the first add, or again after the last handler was removed.
+				// A null connection point is the only signal that the list also needs creating.
+				if(m_ConnectionPoint==null)
+				{
+					this.Init();
+				}
+				IIVBSOrderEvents_SinkHelper helper=new IIVBSOrderEvents_SinkHelper();
+				int cookie=0;
+				// Each subscription gets its own sink helper and its own Advise, so one source
+				// event reaches every added handler. The cookie is what Unadvise later needs.
+				m_ConnectionPoint.Advise(helper,out cookie);
+				helper.m_dwCookie=cookie;
+				// Only this one delegate field is set; the sink's other callbacks stay null and
+				// therefore do nothing when the source calls them.
+				helper.m_UpdateHoldingDelegate=d;
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_UpdateHolding(IIVBSOrderEvents_UpdateHoldingEventHandler d)
+		{
+			lock(this)
+			{
+				// The list is null before the first add and after the last remove; in both cases
+				// removal is a no-op.
+				if(m_aEventSinkHelpers!=null)
+				{
+					int size=m_aEventSinkHelpers.Count;
+					for(int i=0;i<size;i++)
+					{
+						IIVBSOrderEvents_SinkHelper helper=(IIVBSOrderEvents_SinkHelper) m_aEventSinkHelpers[i];
+						// Matches by delegate equality and removes only the first matching helper,
+						// so a handler added twice must be removed twice. Removing a handler that
+						// was never added does nothing.
+						if(helper.m_UpdateHoldingDelegate!=null && helper.m_UpdateHoldingDelegate.Equals(d))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							// Unadvise uses the cookie saved at Advise; the helper is already out
+							// of the list, so if Unadvise throws it is not retried on a later
+							// remove.
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							// size was read before RemoveAt, so 1 here means the list is now
+							// empty; the connection point is released and both fields reset to
+							// null, so the next add runs Init again.
+							if(size==1)
+							{
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint=null;
+								m_aEventSinkHelpers=null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		public void add_PleaceOrder(IIVBSOrderEvents_PleaceOrderEventHandler d)
+		{
+			lock(this)
+			{
+				if(m_ConnectionPoint==null)
+				{
+					this.Init();
+				}
+				IIVBSOrderEvents_SinkHelper helper=new IIVBSOrderEvents_SinkHelper();
+				int cookie=0;
+				m_ConnectionPoint.Advise(helper,out cookie);
+				helper.m_dwCookie=cookie;
+				helper.m_PleaceOrderDelegate=d;
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_PleaceOrder(IIVBSOrderEvents_PleaceOrderEventHandler d)
+		{
+			lock(this)
+			{
+				if(m_aEventSinkHelpers!=null)
+				{
+					int size=m_aEventSinkHelpers.Count;
+					for(int i=0;i<size;i++)
+					{
+						IIVBSOrderEvents_SinkHelper helper=(IIVBSOrderEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if(helper.m_PleaceOrderDelegate!=null && helper.m_PleaceOrderDelegate.Equals(d))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							if(size==1)
+							{
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint=null;
+								m_aEventSinkHelpers=null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		public void add_OrderStatus(IIVBSOrderEvents_OrderStatusEventHandler d)
+		{
+			lock(this)
+			{
+				if(m_ConnectionPoint==null)
+				{
+					this.Init();
+				}
+				IIVBSOrderEvents_SinkHelper helper=new IIVBSOrderEvents_SinkHelper();
+				int cookie=0;
+				m_ConnectionPoint.Advise(helper,out cookie);
+				helper.m_dwCookie=cookie;
+				helper.m_OrderStatusDelegate=d;
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OrderStatus(IIVBSOrderEvents_OrderStatusEventHandler d)
+		{
+			lock(this)
+			{
+				if(m_aEventSinkHelpers!=null)
+				{
+					int size=m_aEventSinkHelpers.Count;
+					for(int i=0;i<size;i++)
+					{
+						IIVBSOrderEvents_SinkHelper helper=(IIVBSOrderEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if(helper.m_OrderStatusDelegate!=null && helper.m_OrderStatusDelegate.Equals(d))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							if(size==1)
+							{
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint=null;
+								m_aEventSinkHelpers=null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		public void add_OrderStatusEx(IIVBSOrderEvents_OrderStatusExEventHandler d)
+		{
+			lock(this)
+			{
+				if(m_ConnectionPoint==null)
+				{
+					this.Init();
+				}
+				IIVBSOrderEvents_SinkHelper helper=new IIVBSOrderEvents_SinkHelper();
+				int cookie=0;
+				m_ConnectionPoint.Advise(helper,out cookie);
+				helper.m_dwCookie=cookie;
+				helper.m_OrderStatusExDelegate=d;
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OrderStatusEx(IIVBSOrderEvents_OrderStatusExEventHandler d)
+		{
+			lock(this)
+			{
+				if(m_aEventSinkHelpers!=null)
+				{
+					int size=m_aEventSinkHelpers.Count;
+					for(int i=0;i<size;i++)
+					{
+						IIVBSOrderEvents_SinkHelper helper=(IIVBSOrderEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if(helper.m_OrderStatusExDelegate!=null && helper.m_OrderStatusExDelegate.Equals(d))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							if(size==1)
+							{
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint=null;
+								m_aEventSinkHelpers=null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		public void add_OrderStatusEx2(IIVBSOrderEvents_OrderStatusEx2EventHandler d)
+		{
+			lock(this)
+			{
+				if(m_ConnectionPoint==null)
+				{
+					this.Init();
+				}
+				IIVBSOrderEvents_SinkHelper helper=new IIVBSOrderEvents_SinkHelper();
+				int cookie=0;
+				m_ConnectionPoint.Advise(helper,out cookie);
+				helper.m_dwCookie=cookie;
+				helper.m_OrderStatusEx2Delegate=d;
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OrderStatusEx2(IIVBSOrderEvents_OrderStatusEx2EventHandler d)
+		{
+			lock(this)
+			{
+				if(m_aEventSinkHelpers!=null)
+				{
+					int size=m_aEventSinkHelpers.Count;
+					for(int i=0;i<size;i++)
+					{
+						IIVBSOrderEvents_SinkHelper helper=(IIVBSOrderEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if(helper.m_OrderStatusEx2Delegate!=null && helper.m_OrderStatusEx2Delegate.Equals(d))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							if(size==1)
+							{
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint=null;
+								m_aEventSinkHelpers=null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		public void add_ModifyPasswordNotify(IIVBSOrderEvents_ModifyPasswordNotifyEventHandler d)
+		{
+			lock(this)
+			{
+				if(m_ConnectionPoint==null)
+				{
+					this.Init();
+				}
+				IIVBSOrderEvents_SinkHelper helper=new IIVBSOrderEvents_SinkHelper();
+				int cookie=0;
+				m_ConnectionPoint.Advise(helper,out cookie);
+				helper.m_dwCookie=cookie;
+				helper.m_ModifyPasswordNotifyDelegate=d;
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_ModifyPasswordNotify(IIVBSOrderEvents_ModifyPasswordNotifyEventHandler d)
+		{
+			lock(this)
+			{
+				if(m_aEventSinkHelpers!=null)
+				{
+					int size=m_aEventSinkHelpers.Count;
+					for(int i=0;i<size;i++)
+					{
+						IIVBSOrderEvents_SinkHelper helper=(IIVBSOrderEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if(helper.m_ModifyPasswordNotifyDelegate!=null && helper.m_ModifyPasswordNotifyDelegate.Equals(d))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							if(size==1)
+							{
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint=null;
+								m_aEventSinkHelpers=null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		#endregion
+	}
+	#endregion
+}
