@@ -117,6 +117,13 @@ namespace FenroTor
 			GC.SuppressFinalize(this);
 		}
 
+		~IIVBSOrderEvents_EventProvider()
+		{
+			EventProviderTeardown.Run(m_ConnectionPoint,m_aEventSinkHelpers,helper=>((IIVBSOrderEvents_SinkHelper) helper).m_dwCookie);
+			m_ConnectionPoint=null;
+			m_aEventSinkHelpers=null;
+		}
+
 		private void Init()
 		{
 			// Connection point for the order-events source interface; FindConnectionPoint throws
@@ -132,283 +139,301 @@ namespace FenroTor
 
 		#region IIVBSOrderEvents_Event Members
 
-		public void add_UpdateHolding(IIVBSOrderEvents_UpdateHoldingEventHandler d)
+		public event IIVBSOrderEvents_UpdateHoldingEventHandler UpdateHolding
 		{
-			// All add and remove paths lock this instance so that Init, the list and the
-			// connection point change together.
-			lock(this)
+			add
 			{
-				// Init runs lazily on the first add, or again after the last handler was removed.
-				// A null connection point is the only signal that the list also needs creating.
-				if(m_ConnectionPoint==null)
+				// All add and remove paths lock this instance so that Init, the list and the
+				// connection point change together.
+				lock(this)
 				{
-					this.Init();
-				}
-				IIVBSOrderEvents_SinkHelper helper=new IIVBSOrderEvents_SinkHelper();
-				int cookie=0;
-				// Each subscription gets its own sink helper and its own Advise, so one source
-				// event reaches every added handler. The cookie is what Unadvise later needs.
-				m_ConnectionPoint.Advise(helper,out cookie);
-				helper.m_dwCookie=cookie;
-				// Only this one delegate field is set; the sink's other callbacks stay null and
-				// therefore do nothing when the source calls them.
-				helper.m_UpdateHoldingDelegate=d;
-				m_aEventSinkHelpers.Add(helper);
-			}
-		}
-
-		public void remove_UpdateHolding(IIVBSOrderEvents_UpdateHoldingEventHandler d)
-		{
-			lock(this)
-			{
-				// The list is null before the first add and after the last remove; in both cases
-				// removal is a no-op.
-				if(m_aEventSinkHelpers!=null)
-				{
-					int size=m_aEventSinkHelpers.Count;
-					for(int i=0;i<size;i++)
+					// Init runs lazily on the first add, or again after the last handler was removed.
+					// A null connection point is the only signal that the list also needs creating.
+					if(m_ConnectionPoint==null)
 					{
-						IIVBSOrderEvents_SinkHelper helper=(IIVBSOrderEvents_SinkHelper) m_aEventSinkHelpers[i];
-						// Matches by delegate equality and removes only the first matching helper,
-						// so a handler added twice must be removed twice. Removing a handler that
-						// was never added does nothing.
-						if(helper.m_UpdateHoldingDelegate!=null && helper.m_UpdateHoldingDelegate.Equals(d))
+						this.Init();
+					}
+					IIVBSOrderEvents_SinkHelper helper=new IIVBSOrderEvents_SinkHelper();
+					int cookie=0;
+					// Each subscription gets its own sink helper and its own Advise, so one source
+					// event reaches every added handler. The cookie is what Unadvise later needs.
+					m_ConnectionPoint.Advise(helper,out cookie);
+					helper.m_dwCookie=cookie;
+					// Only this one delegate field is set; the sink's other callbacks stay null and
+					// therefore do nothing when the source calls them.
+					helper.m_UpdateHoldingDelegate=value;
+					m_aEventSinkHelpers.Add(helper);
+				}
+			}
+
+			remove
+			{
+				lock(this)
+				{
+					// The list is null before the first add and after the last remove; in both cases
+					// removal is a no-op.
+					if(m_aEventSinkHelpers!=null)
+					{
+						int size=m_aEventSinkHelpers.Count;
+						for(int i=0;i<size;i++)
 						{
-							m_aEventSinkHelpers.RemoveAt(i);
-							// Unadvise uses the cookie saved at Advise; the helper is already out
-							// of the list, so if Unadvise throws it is not retried on a later
-							// remove.
-							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							// size was read before RemoveAt, so 1 here means the list is now
-							// empty; the connection point is released and both fields reset to
-							// null, so the next add runs Init again.
-							if(size==1)
+							IIVBSOrderEvents_SinkHelper helper=(IIVBSOrderEvents_SinkHelper) m_aEventSinkHelpers[i];
+							// Matches by delegate equality and removes only the first matching helper,
+							// so a handler added twice must be removed twice. Removing a handler that
+							// was never added does nothing.
+							if(helper.m_UpdateHoldingDelegate!=null && helper.m_UpdateHoldingDelegate.Equals(value))
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint=null;
-								m_aEventSinkHelpers=null;
+								m_aEventSinkHelpers.RemoveAt(i);
+								// Unadvise uses the cookie saved at Advise; the helper is already out
+								// of the list, so if Unadvise throws it is not retried on a later
+								// remove.
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								// size was read before RemoveAt, so 1 here means the list is now
+								// empty; the connection point is released and both fields reset to
+								// null, so the next add runs Init again.
+								if(size==1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint=null;
+									m_aEventSinkHelpers=null;
+								}
+								break;
 							}
-							break;
 						}
 					}
 				}
 			}
 		}
 
-		public void add_PleaceOrder(IIVBSOrderEvents_PleaceOrderEventHandler d)
+		public event IIVBSOrderEvents_PleaceOrderEventHandler PleaceOrder
 		{
-			lock(this)
+			add
 			{
-				if(m_ConnectionPoint==null)
+				lock(this)
 				{
-					this.Init();
-				}
-				IIVBSOrderEvents_SinkHelper helper=new IIVBSOrderEvents_SinkHelper();
-				int cookie=0;
-				m_ConnectionPoint.Advise(helper,out cookie);
-				helper.m_dwCookie=cookie;
-				helper.m_PleaceOrderDelegate=d;
-				m_aEventSinkHelpers.Add(helper);
-			}
-		}
-
-		public void remove_PleaceOrder(IIVBSOrderEvents_PleaceOrderEventHandler d)
-		{
-			lock(this)
-			{
-				if(m_aEventSinkHelpers!=null)
-				{
-					int size=m_aEventSinkHelpers.Count;
-					for(int i=0;i<size;i++)
+					if(m_ConnectionPoint==null)
 					{
-						IIVBSOrderEvents_SinkHelper helper=(IIVBSOrderEvents_SinkHelper) m_aEventSinkHelpers[i];
-						if(helper.m_PleaceOrderDelegate!=null && helper.m_PleaceOrderDelegate.Equals(d))
+						this.Init();
+					}
+					IIVBSOrderEvents_SinkHelper helper=new IIVBSOrderEvents_SinkHelper();
+					int cookie=0;
+					m_ConnectionPoint.Advise(helper,out cookie);
+					helper.m_dwCookie=cookie;
+					helper.m_PleaceOrderDelegate=value;
+					m_aEventSinkHelpers.Add(helper);
+				}
+			}
+
+			remove
+			{
+				lock(this)
+				{
+					if(m_aEventSinkHelpers!=null)
+					{
+						int size=m_aEventSinkHelpers.Count;
+						for(int i=0;i<size;i++)
 						{
-							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							if(size==1)
+							IIVBSOrderEvents_SinkHelper helper=(IIVBSOrderEvents_SinkHelper) m_aEventSinkHelpers[i];
+							if(helper.m_PleaceOrderDelegate!=null && helper.m_PleaceOrderDelegate.Equals(value))
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint=null;
-								m_aEventSinkHelpers=null;
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if(size==1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint=null;
+									m_aEventSinkHelpers=null;
+								}
+								break;
 							}
-							break;
 						}
 					}
 				}
 			}
 		}
 
-		public void add_OrderStatus(IIVBSOrderEvents_OrderStatusEventHandler d)
+		public event IIVBSOrderEvents_OrderStatusEventHandler OrderStatus
 		{
-			lock(this)
+			add
 			{
-				if(m_ConnectionPoint==null)
+				lock(this)
 				{
-					this.Init();
-				}
-				IIVBSOrderEvents_SinkHelper helper=new IIVBSOrderEvents_SinkHelper();
-				int cookie=0;
-				m_ConnectionPoint.Advise(helper,out cookie);
-				helper.m_dwCookie=cookie;
-				helper.m_OrderStatusDelegate=d;
-				m_aEventSinkHelpers.Add(helper);
-			}
-		}
-
-		public void remove_OrderStatus(IIVBSOrderEvents_OrderStatusEventHandler d)
-		{
-			lock(this)
-			{
-				if(m_aEventSinkHelpers!=null)
-				{
-					int size=m_aEventSinkHelpers.Count;
-					for(int i=0;i<size;i++)
+					if(m_ConnectionPoint==null)
 					{
-						IIVBSOrderEvents_SinkHelper helper=(IIVBSOrderEvents_SinkHelper) m_aEventSinkHelpers[i];
-						if(helper.m_OrderStatusDelegate!=null && helper.m_OrderStatusDelegate.Equals(d))
+						this.Init();
+					}
+					IIVBSOrderEvents_SinkHelper helper=new IIVBSOrderEvents_SinkHelper();
+					int cookie=0;
+					m_ConnectionPoint.Advise(helper,out cookie);
+					helper.m_dwCookie=cookie;
+					helper.m_OrderStatusDelegate=value;
+					m_aEventSinkHelpers.Add(helper);
+				}
+			}
+
+			remove
+			{
+				lock(this)
+				{
+					if(m_aEventSinkHelpers!=null)
+					{
+						int size=m_aEventSinkHelpers.Count;
+						for(int i=0;i<size;i++)
 						{
-							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							if(size==1)
+							IIVBSOrderEvents_SinkHelper helper=(IIVBSOrderEvents_SinkHelper) m_aEventSinkHelpers[i];
+							if(helper.m_OrderStatusDelegate!=null && helper.m_OrderStatusDelegate.Equals(value))
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint=null;
-								m_aEventSinkHelpers=null;
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if(size==1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint=null;
+									m_aEventSinkHelpers=null;
+								}
+								break;
 							}
-							break;
 						}
 					}
 				}
 			}
 		}
 
-		public void add_OrderStatusEx(IIVBSOrderEvents_OrderStatusExEventHandler d)
+		public event IIVBSOrderEvents_OrderStatusExEventHandler OrderStatusEx
 		{
-			lock(this)
+			add
 			{
-				if(m_ConnectionPoint==null)
+				lock(this)
 				{
-					this.Init();
-				}
-				IIVBSOrderEvents_SinkHelper helper=new IIVBSOrderEvents_SinkHelper();
-				int cookie=0;
-				m_ConnectionPoint.Advise(helper,out cookie);
-				helper.m_dwCookie=cookie;
-				helper.m_OrderStatusExDelegate=d;
-				m_aEventSinkHelpers.Add(helper);
-			}
-		}
-
-		public void remove_OrderStatusEx(IIVBSOrderEvents_OrderStatusExEventHandler d)
-		{
-			lock(this)
-			{
-				if(m_aEventSinkHelpers!=null)
-				{
-					int size=m_aEventSinkHelpers.Count;
-					for(int i=0;i<size;i++)
+					if(m_ConnectionPoint==null)
 					{
-						IIVBSOrderEvents_SinkHelper helper=(IIVBSOrderEvents_SinkHelper) m_aEventSinkHelpers[i];
-						if(helper.m_OrderStatusExDelegate!=null && helper.m_OrderStatusExDelegate.Equals(d))
+						this.Init();
+					}
+					IIVBSOrderEvents_SinkHelper helper=new IIVBSOrderEvents_SinkHelper();
+					int cookie=0;
+					m_ConnectionPoint.Advise(helper,out cookie);
+					helper.m_dwCookie=cookie;
+					helper.m_OrderStatusExDelegate=value;
+					m_aEventSinkHelpers.Add(helper);
+				}
+			}
+
+			remove
+			{
+				lock(this)
+				{
+					if(m_aEventSinkHelpers!=null)
+					{
+						int size=m_aEventSinkHelpers.Count;
+						for(int i=0;i<size;i++)
 						{
-							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							if(size==1)
+							IIVBSOrderEvents_SinkHelper helper=(IIVBSOrderEvents_SinkHelper) m_aEventSinkHelpers[i];
+							if(helper.m_OrderStatusExDelegate!=null && helper.m_OrderStatusExDelegate.Equals(value))
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint=null;
-								m_aEventSinkHelpers=null;
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if(size==1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint=null;
+									m_aEventSinkHelpers=null;
+								}
+								break;
 							}
-							break;
 						}
 					}
 				}
 			}
 		}
 
-		public void add_OrderStatusEx2(IIVBSOrderEvents_OrderStatusEx2EventHandler d)
+		public event IIVBSOrderEvents_OrderStatusEx2EventHandler OrderStatusEx2
 		{
-			lock(this)
+			add
 			{
-				if(m_ConnectionPoint==null)
+				lock(this)
 				{
-					this.Init();
-				}
-				IIVBSOrderEvents_SinkHelper helper=new IIVBSOrderEvents_SinkHelper();
-				int cookie=0;
-				m_ConnectionPoint.Advise(helper,out cookie);
-				helper.m_dwCookie=cookie;
-				helper.m_OrderStatusEx2Delegate=d;
-				m_aEventSinkHelpers.Add(helper);
-			}
-		}
-
-		public void remove_OrderStatusEx2(IIVBSOrderEvents_OrderStatusEx2EventHandler d)
-		{
-			lock(this)
-			{
-				if(m_aEventSinkHelpers!=null)
-				{
-					int size=m_aEventSinkHelpers.Count;
-					for(int i=0;i<size;i++)
+					if(m_ConnectionPoint==null)
 					{
-						IIVBSOrderEvents_SinkHelper helper=(IIVBSOrderEvents_SinkHelper) m_aEventSinkHelpers[i];
-						if(helper.m_OrderStatusEx2Delegate!=null && helper.m_OrderStatusEx2Delegate.Equals(d))
+						this.Init();
+					}
+					IIVBSOrderEvents_SinkHelper helper=new IIVBSOrderEvents_SinkHelper();
+					int cookie=0;
+					m_ConnectionPoint.Advise(helper,out cookie);
+					helper.m_dwCookie=cookie;
+					helper.m_OrderStatusEx2Delegate=value;
+					m_aEventSinkHelpers.Add(helper);
+				}
+			}
+
+			remove
+			{
+				lock(this)
+				{
+					if(m_aEventSinkHelpers!=null)
+					{
+						int size=m_aEventSinkHelpers.Count;
+						for(int i=0;i<size;i++)
 						{
-							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							if(size==1)
+							IIVBSOrderEvents_SinkHelper helper=(IIVBSOrderEvents_SinkHelper) m_aEventSinkHelpers[i];
+							if(helper.m_OrderStatusEx2Delegate!=null && helper.m_OrderStatusEx2Delegate.Equals(value))
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint=null;
-								m_aEventSinkHelpers=null;
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if(size==1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint=null;
+									m_aEventSinkHelpers=null;
+								}
+								break;
 							}
-							break;
 						}
 					}
 				}
 			}
 		}
 
-		public void add_ModifyPasswordNotify(IIVBSOrderEvents_ModifyPasswordNotifyEventHandler d)
+		public event IIVBSOrderEvents_ModifyPasswordNotifyEventHandler ModifyPasswordNotify
 		{
-			lock(this)
+			add
 			{
-				if(m_ConnectionPoint==null)
+				lock(this)
 				{
-					this.Init();
-				}
-				IIVBSOrderEvents_SinkHelper helper=new IIVBSOrderEvents_SinkHelper();
-				int cookie=0;
-				m_ConnectionPoint.Advise(helper,out cookie);
-				helper.m_dwCookie=cookie;
-				helper.m_ModifyPasswordNotifyDelegate=d;
-				m_aEventSinkHelpers.Add(helper);
-			}
-		}
-
-		public void remove_ModifyPasswordNotify(IIVBSOrderEvents_ModifyPasswordNotifyEventHandler d)
-		{
-			lock(this)
-			{
-				if(m_aEventSinkHelpers!=null)
-				{
-					int size=m_aEventSinkHelpers.Count;
-					for(int i=0;i<size;i++)
+					if(m_ConnectionPoint==null)
 					{
-						IIVBSOrderEvents_SinkHelper helper=(IIVBSOrderEvents_SinkHelper) m_aEventSinkHelpers[i];
-						if(helper.m_ModifyPasswordNotifyDelegate!=null && helper.m_ModifyPasswordNotifyDelegate.Equals(d))
+						this.Init();
+					}
+					IIVBSOrderEvents_SinkHelper helper=new IIVBSOrderEvents_SinkHelper();
+					int cookie=0;
+					m_ConnectionPoint.Advise(helper,out cookie);
+					helper.m_dwCookie=cookie;
+					helper.m_ModifyPasswordNotifyDelegate=value;
+					m_aEventSinkHelpers.Add(helper);
+				}
+			}
+
+			remove
+			{
+				lock(this)
+				{
+					if(m_aEventSinkHelpers!=null)
+					{
+						int size=m_aEventSinkHelpers.Count;
+						for(int i=0;i<size;i++)
 						{
-							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							if(size==1)
+							IIVBSOrderEvents_SinkHelper helper=(IIVBSOrderEvents_SinkHelper) m_aEventSinkHelpers[i];
+							if(helper.m_ModifyPasswordNotifyDelegate!=null && helper.m_ModifyPasswordNotifyDelegate.Equals(value))
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint=null;
-								m_aEventSinkHelpers=null;
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if(size==1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint=null;
+									m_aEventSinkHelpers=null;
+								}
+								break;
 							}
-							break;
 						}
 					}
 				}

@@ -35,7 +35,7 @@ namespace FenroTor
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Teardown();
             // Cleanup has already run in the line above, so the finalizer is suppressed to keep it
             // from running a second time.
             System.GC.SuppressFinalize(this);

@@ -25,5 +25,7 @@ namespace FenroTor
         public virtual extern void CheckMenuItem(short Command, short Check);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
         public virtual extern short GetMenuState(short Command);
+        public virtual extern event IIMenuEvents_CommandEventHandler Command;
+        public virtual extern event IIMenuEvents_ShowEventHandler Show;
     }
 }

@@ -39,5 +39,9 @@ namespace FenroTor
         /// </summary>
         [DispId(12), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern short UserValidate([MarshalAs(UnmanagedType.BStr)] string Address, int Port, [MarshalAs(UnmanagedType.BStr)] string User, [MarshalAs(UnmanagedType.BStr)] string Password);
+        public virtual extern event IINetWorkEvents_RequestFormulaEventHandler RequestFormula;
+        public virtual extern event IINetWorkEvents_UserLoginEventHandler UserLogin;
+        public virtual extern event IINetWorkEvents_UserReceiveEventHandler UserReceive;
+        public virtual extern event IINetWorkEvents_ReceiveTypeEventHandler ReceiveType;
     }
 }

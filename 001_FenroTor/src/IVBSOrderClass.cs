@@ -174,5 +174,11 @@ namespace FenroTor
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SetCloseStatus([MarshalAs(UnmanagedType.BStr)] string Account, short Status);
 
+        public virtual extern event IIVBSOrderEvents_UpdateHoldingEventHandler UpdateHolding;
+        public virtual extern event IIVBSOrderEvents_PleaceOrderEventHandler PleaceOrder;
+        public virtual extern event IIVBSOrderEvents_OrderStatusEventHandler OrderStatus;
+        public virtual extern event IIVBSOrderEvents_OrderStatusExEventHandler OrderStatusEx;
+        public virtual extern event IIVBSOrderEvents_OrderStatusEx2EventHandler OrderStatusEx2;
+        public virtual extern event IIVBSOrderEvents_ModifyPasswordNotifyEventHandler ModifyPasswordNotify;
     }
 }

@@ -92,6 +92,14 @@ namespace FenroTor
         [DispId(0x1d), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object STKINDI([MarshalAs(UnmanagedType.BStr)] string Code, [MarshalAs(UnmanagedType.BStr)] string Market, [MarshalAs(UnmanagedType.BStr)] string INDINAME, short Co, short PERIOD, [MarshalAs(UnmanagedType.Struct)] object More);
+        public virtual extern event IMarketBufferEvents_StkDataOKEventHandler StkDataOK;
+        public virtual extern event IMarketBufferEvents_StartReceiveEventHandler StartReceive;
+        public virtual extern event IMarketBufferEvents_StopReceiveEventHandler StopReceive;
+        public virtual extern event IMarketBufferEvents_StockAlarmEventHandler StockAlarm;
+        public virtual extern event IMarketBufferEvents_ReportNotifyEventHandler ReportNotify;
+        public virtual extern event IMarketBufferEvents_AlarmStartEventHandler AlarmStart;
+        public virtual extern event IMarketBufferEvents_AlarmStopEventHandler AlarmStop;
+        public virtual extern event IMarketBufferEvents_AlarmPleaceOrderEventHandler AlarmPleaceOrder;
     }
 
     /// <summary>

@@ -65,794 +65,836 @@ namespace FenroTor
         /// Each subscription gets its own helper and its own Advise call. Adding the same handler
         /// twice therefore makes two connections, and each needs its own remove.
         /// </summary>
-        public void add_Click(IIFormRunTimeEvents_ClickEventHandler handler)
+        public event IIFormRunTimeEvents_ClickEventHandler Click
         {
-            try {
-                // Every add_ and remove_ method locks the same object, so the lazy Init, the
-                // Advise and the list update happen as one step against concurrent subscribers.
-                // The finally block releases the lock even if Init or Advise throws.
-                System.Threading.Monitor.Enter(this);
-                // Lazy connect. No COM connection exists until someone subscribes, and a new one
-                // is made after a full unsubscribe.
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+            add
+            {
+                try {
+                    // Every add_ and remove_ method locks the same object, so the lazy Init, the
+                    // Advise and the list update happen as one step against concurrent subscribers.
+                    // The finally block releases the lock even if Init or Advise throws.
+                    System.Threading.Monitor.Enter(this);
+                    // Lazy connect. No COM connection exists until someone subscribes, and a new one
+                    // is made after a full unsubscribe.
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
+                    int cookie = 0;
+                    // If Advise throws, the helper is never added to the list, so no entry holds a
+                    // cookie that was never granted.
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    // The cookie is the only way to unadvise this helper later, so it must be stored
+                    // before the helper joins the list.
+                    helper.m_dwCookie = cookie;
+                    helper.m_ClickDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
-                int cookie = 0;
-                // If Advise throws, the helper is never added to the list, so no entry holds a
-                // cookie that was never granted.
-                m_ConnectionPoint.Advise(helper, out cookie);
-                // The cookie is the only way to unadvise this helper later, so it must be stored
-                // before the helper joins the list.
-                helper.m_dwCookie = cookie;
-                helper.m_ClickDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
         
         /// <summary>
         /// Removes only the first helper whose click delegate equals the handler. It does nothing
         /// if the list is null or no helper matches. Helpers registered for other events are
         /// skipped because their m_ClickDelegate is null.
         /// </summary>
-        public void remove_Click(IIFormRunTimeEvents_ClickEventHandler handler)
-        {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_aEventSinkHelpers != null)) {
-                    // Taken before any removal. It says whether the match was the last helper: a
-                    // count of 1 means the list is empty after RemoveAt.
-                    int count = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < count); i = (i + 1)) {
-                        IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        // Equals on delegates compares target and method, so a new delegate built
-                        // from the same method and instance matches the stored one.
-                        if (((helper.m_ClickDelegate != null) 
-                                    && helper.m_ClickDelegate.Equals(handler))) {
-                            // Every branch breaks right after RemoveAt. The loop bound is the
-                            // stale count, so going on would index past the shortened list.
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            // Other helpers still use the connection point, so keep it open.
-                            if ((count > 1)) {
-                                break;
-                            }
-                            else {
-                                // The last subscriber is gone, so release the COM reference and
-                                // reset both fields. The next add then starts from Init with a
-                                // fresh lookup and list.
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                // The list is set to null together with the connection point,
-                                // which keeps the rule that both are null or both are set.
-                                m_aEventSinkHelpers = null;
-                                break;
+            remove
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_aEventSinkHelpers != null)) {
+                        // Taken before any removal. It says whether the match was the last helper: a
+                        // count of 1 means the list is empty after RemoveAt.
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1)) {
+                            IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            // Equals on delegates compares target and method, so a new delegate built
+                            // from the same method and instance matches the stored one.
+                            if (((helper.m_ClickDelegate != null) 
+                                        && helper.m_ClickDelegate.Equals(value))) {
+                                // Every branch breaks right after RemoveAt. The loop bound is the
+                                // stale count, so going on would index past the shortened list.
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                // Other helpers still use the connection point, so keep it open.
+                                if ((count > 1)) {
+                                    break;
+                                }
+                                else {
+                                    // The last subscriber is gone, so release the COM reference and
+                                    // reset both fields. The next add then starts from Init with a
+                                    // fresh lookup and list.
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    // The list is set to null together with the connection point,
+                                    // which keeps the rule that both are null or both are set.
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
         /// <summary>
         /// Same pattern as add_Click, with the handler kept in m_MouseDownDelegate.
         /// </summary>
-        public void add_MouseDown(IIFormRunTimeEvents_MouseDownEventHandler handler)
+        public event IIFormRunTimeEvents_MouseDownEventHandler MouseDown
         {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+            add
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_MouseDownDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_MouseDownDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
         
         /// <summary>
         /// Same pattern as remove_Click, matching on m_MouseDownDelegate. Removing the last helper
         /// of any event kind closes the shared connection point.
         /// </summary>
-        public void remove_MouseDown(IIFormRunTimeEvents_MouseDownEventHandler handler)
-        {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_aEventSinkHelpers != null)) {
-                    int count = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < count); i = (i + 1)) {
-                        IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((helper.m_MouseDownDelegate != null) 
-                                    && helper.m_MouseDownDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count > 1)) {
-                                break;
-                            }
-                            else {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+            remove
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_aEventSinkHelpers != null)) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1)) {
+                            IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((helper.m_MouseDownDelegate != null) 
+                                        && helper.m_MouseDownDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count > 1)) {
+                                    break;
+                                }
+                                else {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
         /// <summary>
         /// Same pattern as add_Click, with the handler kept in m_MouseMoveDelegate.
         /// </summary>
-        public void add_MouseMove(IIFormRunTimeEvents_MouseMoveEventHandler handler)
+        public event IIFormRunTimeEvents_MouseMoveEventHandler MouseMove
         {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+            add
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_MouseMoveDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_MouseMoveDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
         
         /// <summary>
         /// Same pattern as remove_Click, matching on m_MouseMoveDelegate.
         /// </summary>
-        public void remove_MouseMove(IIFormRunTimeEvents_MouseMoveEventHandler handler)
-        {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_aEventSinkHelpers != null)) {
-                    int count = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < count); i = (i + 1)) {
-                        IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((helper.m_MouseMoveDelegate != null) 
-                                    && helper.m_MouseMoveDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count > 1)) {
-                                break;
-                            }
-                            else {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+            remove
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_aEventSinkHelpers != null)) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1)) {
+                            IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((helper.m_MouseMoveDelegate != null) 
+                                        && helper.m_MouseMoveDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count > 1)) {
+                                    break;
+                                }
+                                else {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
         /// <summary>
         /// Same pattern as add_Click, with the handler kept in m_MouseUpDelegate.
         /// </summary>
-        public void add_MouseUp(IIFormRunTimeEvents_MouseUpEventHandler handler)
+        public event IIFormRunTimeEvents_MouseUpEventHandler MouseUp
         {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+            add
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_MouseUpDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_MouseUpDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
         
         /// <summary>
         /// Same pattern as remove_Click, matching on m_MouseUpDelegate.
         /// </summary>
-        public void remove_MouseUp(IIFormRunTimeEvents_MouseUpEventHandler handler)
-        {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_aEventSinkHelpers != null)) {
-                    int count = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < count); i = (i + 1)) {
-                        IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((helper.m_MouseUpDelegate != null) 
-                                    && helper.m_MouseUpDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count > 1)) {
-                                break;
-                            }
-                            else {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+            remove
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_aEventSinkHelpers != null)) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1)) {
+                            IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((helper.m_MouseUpDelegate != null) 
+                                        && helper.m_MouseUpDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count > 1)) {
+                                    break;
+                                }
+                                else {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
         /// <summary>
         /// Same pattern as add_Click, with the handler kept in m_LoadDelegate.
         /// </summary>
-        public void add_Load(IIFormRunTimeEvents_LoadEventHandler handler)
+        public event IIFormRunTimeEvents_LoadEventHandler Load
         {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+            add
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_LoadDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_LoadDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
         
         /// <summary>
         /// Same pattern as remove_Click, matching on m_LoadDelegate.
         /// </summary>
-        public void remove_Load(IIFormRunTimeEvents_LoadEventHandler handler)
-        {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_aEventSinkHelpers != null)) {
-                    int count = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < count); i = (i + 1)) {
-                        IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((helper.m_LoadDelegate != null) 
-                                    && helper.m_LoadDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count > 1)) {
-                                break;
-                            }
-                            else {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+            remove
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_aEventSinkHelpers != null)) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1)) {
+                            IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((helper.m_LoadDelegate != null) 
+                                        && helper.m_LoadDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count > 1)) {
+                                    break;
+                                }
+                                else {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
         /// <summary>
         /// Same pattern as add_Click, with the handler kept in m_UnLoadDelegate.
         /// </summary>
-        public void add_UnLoad(IIFormRunTimeEvents_UnLoadEventHandler handler)
+        public event IIFormRunTimeEvents_UnLoadEventHandler UnLoad
         {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+            add
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_UnLoadDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_UnLoadDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
         
         /// <summary>
         /// Same pattern as remove_Click, matching on m_UnLoadDelegate.
         /// </summary>
-        public void remove_UnLoad(IIFormRunTimeEvents_UnLoadEventHandler handler)
-        {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_aEventSinkHelpers != null)) {
-                    int count = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < count); i = (i + 1)) {
-                        IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((helper.m_UnLoadDelegate != null) 
-                                    && helper.m_UnLoadDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count > 1)) {
-                                break;
-                            }
-                            else {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+            remove
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_aEventSinkHelpers != null)) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1)) {
+                            IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((helper.m_UnLoadDelegate != null) 
+                                        && helper.m_UnLoadDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count > 1)) {
+                                    break;
+                                }
+                                else {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
         /// <summary>
         /// Same pattern as add_Click, with the handler kept in m_InitializeDelegate.
         /// </summary>
-        public void add_Initialize(IIFormRunTimeEvents_InitializeEventHandler handler)
+        public event IIFormRunTimeEvents_InitializeEventHandler Initialize
         {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+            add
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_InitializeDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_InitializeDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
         
         /// <summary>
         /// Same pattern as remove_Click, matching on m_InitializeDelegate.
         /// </summary>
-        public void remove_Initialize(IIFormRunTimeEvents_InitializeEventHandler handler)
-        {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_aEventSinkHelpers != null)) {
-                    int count = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < count); i = (i + 1)) {
-                        IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((helper.m_InitializeDelegate != null) 
-                                    && helper.m_InitializeDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count > 1)) {
-                                break;
-                            }
-                            else {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+            remove
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_aEventSinkHelpers != null)) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1)) {
+                            IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((helper.m_InitializeDelegate != null) 
+                                        && helper.m_InitializeDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count > 1)) {
+                                    break;
+                                }
+                                else {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
         /// <summary>
         /// Same pattern as add_Click, with the handler kept in m_QueryUnloadDelegate.
         /// </summary>
-        public void add_QueryUnload(IIFormRunTimeEvents_QueryUnloadEventHandler handler)
+        public event IIFormRunTimeEvents_QueryUnloadEventHandler QueryUnload
         {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+            add
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_QueryUnloadDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_QueryUnloadDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
         
         /// <summary>
         /// Same pattern as remove_Click, matching on m_QueryUnloadDelegate.
         /// </summary>
-        public void remove_QueryUnload(IIFormRunTimeEvents_QueryUnloadEventHandler handler)
-        {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_aEventSinkHelpers != null)) {
-                    int count = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < count); i = (i + 1)) {
-                        IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((helper.m_QueryUnloadDelegate != null) 
-                                    && helper.m_QueryUnloadDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count > 1)) {
-                                break;
-                            }
-                            else {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+            remove
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_aEventSinkHelpers != null)) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1)) {
+                            IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((helper.m_QueryUnloadDelegate != null) 
+                                        && helper.m_QueryUnloadDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count > 1)) {
+                                    break;
+                                }
+                                else {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
         /// <summary>
         /// Same pattern as add_Click, with the handler kept in m_DblClickDelegate.
         /// </summary>
-        public void add_DblClick(IIFormRunTimeEvents_DblClickEventHandler handler)
+        public event IIFormRunTimeEvents_DblClickEventHandler DblClick
         {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+            add
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_DblClickDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_DblClickDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
         
         /// <summary>
         /// Same pattern as remove_Click, matching on m_DblClickDelegate.
         /// </summary>
-        public void remove_DblClick(IIFormRunTimeEvents_DblClickEventHandler handler)
-        {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_aEventSinkHelpers != null)) {
-                    int count = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < count); i = (i + 1)) {
-                        IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((helper.m_DblClickDelegate != null) 
-                                    && helper.m_DblClickDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count > 1)) {
-                                break;
-                            }
-                            else {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+            remove
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_aEventSinkHelpers != null)) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1)) {
+                            IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((helper.m_DblClickDelegate != null) 
+                                        && helper.m_DblClickDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count > 1)) {
+                                    break;
+                                }
+                                else {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
         /// <summary>
         /// Same pattern as add_Click, with the handler kept in m_ActivateDelegate.
         /// </summary>
-        public void add_Activate(IIFormRunTimeEvents_ActivateEventHandler handler)
+        public event IIFormRunTimeEvents_ActivateEventHandler Activate
         {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+            add
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_ActivateDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_ActivateDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
         
         /// <summary>
         /// Same pattern as remove_Click, matching on m_ActivateDelegate.
         /// </summary>
-        public void remove_Activate(IIFormRunTimeEvents_ActivateEventHandler handler)
-        {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_aEventSinkHelpers != null)) {
-                    int count = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < count); i = (i + 1)) {
-                        IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((helper.m_ActivateDelegate != null) 
-                                    && helper.m_ActivateDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count > 1)) {
-                                break;
-                            }
-                            else {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+            remove
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_aEventSinkHelpers != null)) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1)) {
+                            IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((helper.m_ActivateDelegate != null) 
+                                        && helper.m_ActivateDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count > 1)) {
+                                    break;
+                                }
+                                else {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
         /// <summary>
         /// Same pattern as add_Click, with the handler kept in m_DeactivateDelegate.
         /// </summary>
-        public void add_Deactivate(IIFormRunTimeEvents_DeactivateEventHandler handler)
+        public event IIFormRunTimeEvents_DeactivateEventHandler Deactivate
         {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+            add
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_DeactivateDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_DeactivateDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
         
         /// <summary>
         /// Same pattern as remove_Click, matching on m_DeactivateDelegate.
         /// </summary>
-        public void remove_Deactivate(IIFormRunTimeEvents_DeactivateEventHandler handler)
-        {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_aEventSinkHelpers != null)) {
-                    int count = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < count); i = (i + 1)) {
-                        IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((helper.m_DeactivateDelegate != null) 
-                                    && helper.m_DeactivateDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count > 1)) {
-                                break;
-                            }
-                            else {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+            remove
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_aEventSinkHelpers != null)) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1)) {
+                            IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((helper.m_DeactivateDelegate != null) 
+                                        && helper.m_DeactivateDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count > 1)) {
+                                    break;
+                                }
+                                else {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
         /// <summary>
         /// Same pattern as add_Click, with the handler kept in m_KeyDownDelegate.
         /// </summary>
-        public void add_KeyDown(IIFormRunTimeEvents_KeyDownEventHandler handler)
+        public event IIFormRunTimeEvents_KeyDownEventHandler KeyDown
         {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+            add
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_KeyDownDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_KeyDownDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
         
         /// <summary>
         /// Same pattern as remove_Click, matching on m_KeyDownDelegate.
         /// </summary>
-        public void remove_KeyDown(IIFormRunTimeEvents_KeyDownEventHandler handler)
-        {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_aEventSinkHelpers != null)) {
-                    int count = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < count); i = (i + 1)) {
-                        IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((helper.m_KeyDownDelegate != null) 
-                                    && helper.m_KeyDownDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count > 1)) {
-                                break;
-                            }
-                            else {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+            remove
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_aEventSinkHelpers != null)) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1)) {
+                            IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((helper.m_KeyDownDelegate != null) 
+                                        && helper.m_KeyDownDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count > 1)) {
+                                    break;
+                                }
+                                else {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
         /// <summary>
         /// Same pattern as add_Click, with the handler kept in m_KeyUpDelegate.
         /// </summary>
-        public void add_KeyUp(IIFormRunTimeEvents_KeyUpEventHandler handler)
+        public event IIFormRunTimeEvents_KeyUpEventHandler KeyUp
         {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+            add
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_KeyUpDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_KeyUpDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
         
         /// <summary>
         /// Same pattern as remove_Click, matching on m_KeyUpDelegate.
         /// </summary>
-        public void remove_KeyUp(IIFormRunTimeEvents_KeyUpEventHandler handler)
-        {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_aEventSinkHelpers != null)) {
-                    int count = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < count); i = (i + 1)) {
-                        IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((helper.m_KeyUpDelegate != null) 
-                                    && helper.m_KeyUpDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count > 1)) {
-                                break;
-                            }
-                            else {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+            remove
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_aEventSinkHelpers != null)) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1)) {
+                            IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((helper.m_KeyUpDelegate != null) 
+                                        && helper.m_KeyUpDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count > 1)) {
+                                    break;
+                                }
+                                else {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
         /// <summary>
         /// Same pattern as add_Click, with the handler kept in m_KeyPressDelegate.
         /// </summary>
-        public void add_KeyPress(IIFormRunTimeEvents_KeyPressEventHandler handler)
+        public event IIFormRunTimeEvents_KeyPressEventHandler KeyPress
         {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+            add
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_KeyPressDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IIFormRunTimeEvents_SinkHelper helper = new IIFormRunTimeEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_KeyPressDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
         
         /// <summary>
         /// Same pattern as remove_Click, matching on m_KeyPressDelegate.
         /// </summary>
-        public void remove_KeyPress(IIFormRunTimeEvents_KeyPressEventHandler handler)
-        {
-            try {
-                System.Threading.Monitor.Enter(this);
-                if ((m_aEventSinkHelpers != null)) {
-                    int count = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < count); i = (i + 1)) {
-                        IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((helper.m_KeyPressDelegate != null) 
-                                    && helper.m_KeyPressDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count > 1)) {
-                                break;
-                            }
-                            else {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+            remove
+            {
+                try {
+                    System.Threading.Monitor.Enter(this);
+                    if ((m_aEventSinkHelpers != null)) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1)) {
+                            IIFormRunTimeEvents_SinkHelper helper = ((IIFormRunTimeEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((helper.m_KeyPressDelegate != null) 
+                                        && helper.m_KeyPressDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count > 1)) {
+                                    break;
+                                }
+                                else {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -866,12 +908,12 @@ namespace FenroTor
         }
         
         /// <summary>
-        /// Calls Finalize directly, then SuppressFinalize stops the garbage collector from running
+        /// Runs the finalizer's teardown directly, then SuppressFinalize stops the garbage collector from running
         /// it a second time for this object.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Teardown();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -959,11 +1001,11 @@ namespace FenroTor
         }
         
         /// <summary>
-        /// Runs Finalize directly, then suppresses the finalizer so it does not run again.
+        /// Runs the finalizer's teardown directly, then suppresses the finalizer so it does not run again.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Teardown();
             System.GC.SuppressFinalize(this);
         }
     }

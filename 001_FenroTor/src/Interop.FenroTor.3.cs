@@ -47,91 +47,94 @@ namespace FenroTor
             m_aEventSinkHelpers = new ArrayList();
         }
         // 处理程序，添加和移除
-        public void add_SPLITERCHANGE(IIFrameRunTimeEvents_SPLITERCHANGEEventHandler handler)
+        public event IIFrameRunTimeEvents_SPLITERCHANGEEventHandler SPLITERCHANGE
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            // Every add and remove method locks the same object. Init, Advise, Unadvise and list
-            // edits therefore never interleave between threads.
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                // A new helper is made for every handler, and only the one delegate field for this
-                // event is set on it. Remove relies on this to tell helpers apart by event.
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                // Each handler gets its own Advise call and its own cookie, even when several
-                // handlers are attached to the same event, so each can later be detached on its
-                // own.
-                m_ConnectionPoint.Advise(helper, out cookie);
+                // Every add and remove method locks the same object. Init, Advise, Unadvise and list
+                // edits therefore never interleave between threads.
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    // A new helper is made for every handler, and only the one delegate field for this
+                    // event is set on it. Remove relies on this to tell helpers apart by event.
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                // The cookie is stored on the helper before it goes into the list, because remove
-                // reads it from there to call Unadvise.
-                helper.m_dwCookie = cookie;
-                helper.m_SPLITERCHANGEDelegate = handler;
+                    // Each handler gets its own Advise call and its own cookie, even when several
+                    // handlers are attached to the same event, so each can later be detached on its
+                    // own.
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                // If Advise throws, the exception leaves before this line. The list therefore only
-                // holds helpers that were advised successfully.
-                m_aEventSinkHelpers.Add(helper);
+                    // The cookie is stored on the helper before it goes into the list, because remove
+                    // reads it from there to call Unadvise.
+                    helper.m_dwCookie = cookie;
+                    helper.m_SPLITERCHANGEDelegate = value;
+
+                    // If Advise throws, the exception leaves before this line. The list therefore only
+                    // holds helpers that were advised successfully.
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one SPLITERCHANGE handler equal to the one given. The connection point is
         /// released when this was the last helper of any event.
         /// </summary>
-        public void remove_SPLITERCHANGE(IIFrameRunTimeEvents_SPLITERCHANGEEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                // A null list means nothing has been added since construction or since the last
-                // handler was removed, so there is nothing to detach. A handler that was never
-                // added simply finds no match, and the call returns without change.
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    // A null list means nothing has been added since construction or since the last
+                    // handler was removed, so there is nothing to detach. A handler that was never
+                    // added simply finds no match, and the call returns without change.
+                    if (m_aEventSinkHelpers == null) return;
 
-                    // Helpers made for other events leave this field null, so the null check skips
-                    // them before Equals is called. Delegate equality compares target and method,
-                    // so a fresh delegate built from the same method on the same instance still
-                    // matches the one that was added.
-                    if (EvSink.m_SPLITERCHANGEDelegate != null && EvSink.m_SPLITERCHANGEDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        // Removing from the list while indexing it works only because the loop
-                        // breaks right after. Going on would skip the next element and index past
-                        // the shortened list.
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        // The cookie returned by Advise is the only key the connection point takes
-                        // to drop this sink. EvSink still holds it after RemoveAt, so the order of
-                        // these two lines does not matter for the cookie.
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        // count was read before RemoveAt, so count == 1 means the list has just
-                        // become empty. The list is shared by every event on this provider. The
-                        // connection point therefore stays open while a handler of any event type
-                        // is still attached, and is released only when the last one of all goes.
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        // Helpers made for other events leave this field null, so the null check skips
+                        // them before Equals is called. Delegate equality compares target and method,
+                        // so a fresh delegate built from the same method on the same instance still
+                        // matches the one that was added.
+                        if (EvSink.m_SPLITERCHANGEDelegate != null && EvSink.m_SPLITERCHANGEDelegate.Equals(value))
                         {
-                            // ReleaseComObject drops this wrapper's hold on the connection point,
-                            // and the field is nulled straight after so no later call reaches the
-                            // released object. Both fields go null together, so the next add of
-                            // any event runs Init again and starts a new list.
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            // Removing from the list while indexing it works only because the loop
+                            // breaks right after. Going on would skip the next element and index past
+                            // the shortened list.
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            // The cookie returned by Advise is the only key the connection point takes
+                            // to drop this sink. EvSink still holds it after RemoveAt, so the order of
+                            // these two lines does not matter for the cookie.
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            // count was read before RemoveAt, so count == 1 means the list has just
+                            // become empty. The list is shared by every event on this provider. The
+                            // connection point therefore stays open while a handler of any event type
+                            // is still attached, and is released only when the last one of all goes.
+                            if (count == 1)
+                            {
+                                // ReleaseComObject drops this wrapper's hold on the connection point,
+                                // and the field is nulled straight after so no later call reaches the
+                                // released object. Both fields go null together, so the next add of
+                                // any event runs Init again and starts a new list.
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            // Only the first matching helper is removed. Adding the same handler twice
+                            // makes two helpers with two cookies, and it takes two removes to detach
+                            // both.
+                            break;
                         }
-                        // Only the first matching helper is removed. Adding the same handler twice
-                        // makes two helpers with two cookies, and it takes two removes to detach
-                        // both.
-                        break;
                     }
                 }
             }
@@ -140,56 +143,59 @@ namespace FenroTor
         /// Attaches a KeyPress handler through its own sink and cookie. The same steps and lazy
         /// Init as the SPLITERCHANGE add apply.
         /// </summary>
-        public void add_KeyPress(IIFrameRunTimeEvents_KeyPressEventHandler handler)
+        public event IIFrameRunTimeEvents_KeyPressEventHandler KeyPress
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_KeyPressDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_KeyPressDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches the first KeyPress helper whose delegate equals the handler. Only
         /// m_KeyPressDelegate is compared, so handlers of other events are left alone.
         /// </summary>
-        public void remove_KeyPress(IIFrameRunTimeEvents_KeyPressEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_KeyPressDelegate != null && EvSink.m_KeyPressDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_KeyPressDelegate != null && EvSink.m_KeyPressDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -198,56 +204,59 @@ namespace FenroTor
         /// Attaches a KeyUp handler. Each call advises a separate helper, so repeated adds of the
         /// same handler are all kept.
         /// </summary>
-        public void add_KeyUp(IIFrameRunTimeEvents_KeyUpEventHandler handler)
+        public event IIFrameRunTimeEvents_KeyUpEventHandler KeyUp
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_KeyUpDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_KeyUpDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one KeyUp handler. A remove with no match, or before any add, leaves everything
         /// as it was.
         /// </summary>
-        public void remove_KeyUp(IIFrameRunTimeEvents_KeyUpEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_KeyUpDelegate != null && EvSink.m_KeyUpDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_KeyUpDelegate != null && EvSink.m_KeyUpDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -256,56 +265,59 @@ namespace FenroTor
         /// Attaches a MouseDown handler, opening the connection point first if no handler of any
         /// event is attached.
         /// </summary>
-        public void add_MouseDown(IIFrameRunTimeEvents_MouseDownEventHandler handler)
+        public event IIFrameRunTimeEvents_MouseDownEventHandler MouseDown
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_MouseDownDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_MouseDownDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one MouseDown handler. The shared connection point closes only when the list
         /// drops from one helper to none.
         /// </summary>
-        public void remove_MouseDown(IIFrameRunTimeEvents_MouseDownEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_MouseDownDelegate != null && EvSink.m_MouseDownDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_MouseDownDelegate != null && EvSink.m_MouseDownDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -314,56 +326,59 @@ namespace FenroTor
         /// Attaches a MouseMove handler with its own cookie, kept on the helper for the matching
         /// remove.
         /// </summary>
-        public void add_MouseMove(IIFrameRunTimeEvents_MouseMoveEventHandler handler)
+        public event IIFrameRunTimeEvents_MouseMoveEventHandler MouseMove
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_MouseMoveDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_MouseMoveDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one MouseMove handler. Helpers whose m_MouseMoveDelegate is null belong to
         /// other events and are skipped.
         /// </summary>
-        public void remove_MouseMove(IIFrameRunTimeEvents_MouseMoveEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_MouseMoveDelegate != null && EvSink.m_MouseMoveDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_MouseMoveDelegate != null && EvSink.m_MouseMoveDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -371,56 +386,59 @@ namespace FenroTor
         /// <summary>
         /// Attaches a MouseUp handler under the shared lock.
         /// </summary>
-        public void add_MouseUp(IIFrameRunTimeEvents_MouseUpEventHandler handler)
+        public event IIFrameRunTimeEvents_MouseUpEventHandler MouseUp
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_MouseUpDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_MouseUpDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches the first MouseUp helper matching the handler. The loop stops there, so
         /// duplicates need one remove each.
         /// </summary>
-        public void remove_MouseUp(IIFrameRunTimeEvents_MouseUpEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_MouseUpDelegate != null && EvSink.m_MouseUpDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_MouseUpDelegate != null && EvSink.m_MouseUpDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -428,56 +446,59 @@ namespace FenroTor
         /// <summary>
         /// Attaches a Load handler. Like every add, it creates the helper list if it is null.
         /// </summary>
-        public void add_Load(IIFrameRunTimeEvents_LoadEventHandler handler)
+        public event IIFrameRunTimeEvents_LoadEventHandler Load
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_LoadDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_LoadDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one Load handler and, if it was the last helper of all, releases the connection
         /// point.
         /// </summary>
-        public void remove_Load(IIFrameRunTimeEvents_LoadEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_LoadDelegate != null && EvSink.m_LoadDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_LoadDelegate != null && EvSink.m_LoadDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -485,55 +506,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches a Close handler through a dedicated sink helper.
         /// </summary>
-        public void add_Close(IIFrameRunTimeEvents_CloseEventHandler handler)
+        public event IIFrameRunTimeEvents_CloseEventHandler Close
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_CloseDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_CloseDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one Close handler. The cookie saved at add time is passed to Unadvise.
         /// </summary>
-        public void remove_Close(IIFrameRunTimeEvents_CloseEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_CloseDelegate != null && EvSink.m_CloseDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_CloseDelegate != null && EvSink.m_CloseDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -541,55 +565,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches a FocusChange handler.
         /// </summary>
-        public void add_FocusChange(IIFrameRunTimeEvents_FocusChangeEventHandler handler)
+        public event IIFrameRunTimeEvents_FocusChangeEventHandler FocusChange
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_FocusChangeDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_FocusChangeDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one FocusChange handler, matched by delegate equality on m_FocusChangeDelegate.
         /// </summary>
-        public void remove_FocusChange(IIFrameRunTimeEvents_FocusChangeEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_FocusChangeDelegate != null && EvSink.m_FocusChangeDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_FocusChangeDelegate != null && EvSink.m_FocusChangeDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -597,55 +624,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches a Click handler. Each add costs one Advise on the connection point.
         /// </summary>
-        public void add_Click(IIFrameRunTimeEvents_ClickEventHandler handler)
+        public event IIFrameRunTimeEvents_ClickEventHandler Click
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_ClickDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_ClickDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one Click handler. Removing an unknown handler is a no-op.
         /// </summary>
-        public void remove_Click(IIFrameRunTimeEvents_ClickEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_ClickDelegate != null && EvSink.m_ClickDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_ClickDelegate != null && EvSink.m_ClickDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -653,56 +683,59 @@ namespace FenroTor
         /// <summary>
         /// Attaches a DblClick handler with its own cookie.
         /// </summary>
-        public void add_DblClick(IIFrameRunTimeEvents_DblClickEventHandler handler)
+        public event IIFrameRunTimeEvents_DblClickEventHandler DblClick
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_DblClickDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_DblClickDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one DblClick handler. The list and connection point are cleared together when
         /// it empties.
         /// </summary>
-        public void remove_DblClick(IIFrameRunTimeEvents_DblClickEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_DblClickDelegate != null && EvSink.m_DblClickDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_DblClickDelegate != null && EvSink.m_DblClickDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -710,55 +743,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches a KeyDown handler, opening the connection point on first use.
         /// </summary>
-        public void add_KeyDown(IIFrameRunTimeEvents_KeyDownEventHandler handler)
+        public event IIFrameRunTimeEvents_KeyDownEventHandler KeyDown
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_KeyDownDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_KeyDownDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one KeyDown handler. Only the first equal delegate is removed.
         /// </summary>
-        public void remove_KeyDown(IIFrameRunTimeEvents_KeyDownEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_KeyDownDelegate != null && EvSink.m_KeyDownDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_KeyDownDelegate != null && EvSink.m_KeyDownDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -766,55 +802,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches a Zoom handler.
         /// </summary>
-        public void add_Zoom(IIFrameRunTimeEvents_ZoomEventHandler handler)
+        public event IIFrameRunTimeEvents_ZoomEventHandler Zoom
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_ZoomDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_ZoomDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one Zoom handler. This returns at once if nothing is connected.
         /// </summary>
-        public void remove_Zoom(IIFrameRunTimeEvents_ZoomEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_ZoomDelegate != null && EvSink.m_ZoomDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_ZoomDelegate != null && EvSink.m_ZoomDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -822,55 +861,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches an Activate handler through a new sink helper.
         /// </summary>
-        public void add_Activate(IIFrameRunTimeEvents_ActivateEventHandler handler)
+        public event IIFrameRunTimeEvents_ActivateEventHandler Activate
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_ActivateDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_ActivateDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one Activate handler and unadvises its cookie.
         /// </summary>
-        public void remove_Activate(IIFrameRunTimeEvents_ActivateEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_ActivateDelegate != null && EvSink.m_ActivateDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_ActivateDelegate != null && EvSink.m_ActivateDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -878,56 +920,59 @@ namespace FenroTor
         /// <summary>
         /// Attaches a Deactivate handler.
         /// </summary>
-        public void add_Deactivate(IIFrameRunTimeEvents_DeactivateEventHandler handler)
+        public event IIFrameRunTimeEvents_DeactivateEventHandler Deactivate
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_DeactivateDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_DeactivateDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one Deactivate handler. The connection point stays open while any other helper
         /// remains.
         /// </summary>
-        public void remove_Deactivate(IIFrameRunTimeEvents_DeactivateEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_DeactivateDelegate != null && EvSink.m_DeactivateDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_DeactivateDelegate != null && EvSink.m_DeactivateDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -935,55 +980,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches a GotFocus handler, kept separate from FocusChange by its own delegate field.
         /// </summary>
-        public void add_GotFocus(IIFrameRunTimeEvents_GotFocusEventHandler handler)
+        public event IIFrameRunTimeEvents_GotFocusEventHandler GotFocus
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_GotFocusDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_GotFocusDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one GotFocus handler. Only m_GotFocusDelegate is compared.
         /// </summary>
-        public void remove_GotFocus(IIFrameRunTimeEvents_GotFocusEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_GotFocusDelegate != null && EvSink.m_GotFocusDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_GotFocusDelegate != null && EvSink.m_GotFocusDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -992,55 +1040,58 @@ namespace FenroTor
         /// Attaches an Initialize handler. This event is unrelated to the private Init method,
         /// which only opens the connection point.
         /// </summary>
-        public void add_Initialize(IIFrameRunTimeEvents_InitializeEventHandler handler)
+        public event IIFrameRunTimeEvents_InitializeEventHandler Initialize
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_InitializeDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_InitializeDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one Initialize handler.
         /// </summary>
-        public void remove_Initialize(IIFrameRunTimeEvents_InitializeEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_InitializeDelegate != null && EvSink.m_InitializeDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_InitializeDelegate != null && EvSink.m_InitializeDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -1048,56 +1099,59 @@ namespace FenroTor
         /// <summary>
         /// Attaches an UnLoad handler.
         /// </summary>
-        public void add_UnLoad(IIFrameRunTimeEvents_UnLoadEventHandler handler)
+        public event IIFrameRunTimeEvents_UnLoadEventHandler UnLoad
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_UnLoadDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_UnLoadDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one UnLoad handler. When it is the last helper, the connection point is
         /// released and both fields are nulled.
         /// </summary>
-        public void remove_UnLoad(IIFrameRunTimeEvents_UnLoadEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_UnLoadDelegate != null && EvSink.m_UnLoadDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_UnLoadDelegate != null && EvSink.m_UnLoadDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -1105,55 +1159,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches a Save handler through its own Advise call.
         /// </summary>
-        public void add_Save(IIFrameRunTimeEvents_SaveEventHandler handler)
+        public event IIFrameRunTimeEvents_SaveEventHandler Save
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_SaveDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_SaveDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one Save handler. Handlers attached for SaveAs are not touched.
         /// </summary>
-        public void remove_Save(IIFrameRunTimeEvents_SaveEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_SaveDelegate != null && EvSink.m_SaveDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_SaveDelegate != null && EvSink.m_SaveDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -1161,55 +1218,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches a SaveAs handler.
         /// </summary>
-        public void add_SaveAs(IIFrameRunTimeEvents_SaveAsEventHandler handler)
+        public event IIFrameRunTimeEvents_SaveAsEventHandler SaveAs
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_SaveAsDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_SaveAsDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one SaveAs handler, matched on m_SaveAsDelegate only.
         /// </summary>
-        public void remove_SaveAs(IIFrameRunTimeEvents_SaveAsEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_SaveAsDelegate != null && EvSink.m_SaveAsDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_SaveAsDelegate != null && EvSink.m_SaveAsDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -1217,55 +1277,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches a QueryUnload handler.
         /// </summary>
-        public void add_QueryUnload(IIFrameRunTimeEvents_QueryUnloadEventHandler handler)
+        public event IIFrameRunTimeEvents_QueryUnloadEventHandler QueryUnload
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_QueryUnloadDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_QueryUnloadDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one QueryUnload handler. Duplicates need one remove per add.
         /// </summary>
-        public void remove_QueryUnload(IIFrameRunTimeEvents_QueryUnloadEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_QueryUnloadDelegate != null && EvSink.m_QueryUnloadDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_QueryUnloadDelegate != null && EvSink.m_QueryUnloadDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -1273,56 +1336,59 @@ namespace FenroTor
         /// <summary>
         /// Attaches a Paint handler.
         /// </summary>
-        public void add_Paint(IIFrameRunTimeEvents_PaintEventHandler handler)
+        public event IIFrameRunTimeEvents_PaintEventHandler Paint
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_PaintDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_PaintDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one Paint handler. Helpers attached for PaintBefore are skipped because their
         /// m_PaintDelegate is null.
         /// </summary>
-        public void remove_Paint(IIFrameRunTimeEvents_PaintEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_PaintDelegate != null && EvSink.m_PaintDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_PaintDelegate != null && EvSink.m_PaintDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -1330,55 +1396,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches a PaintBefore handler with its own sink and cookie.
         /// </summary>
-        public void add_PaintBefore(IIFrameRunTimeEvents_PaintBeforeEventHandler handler)
+        public event IIFrameRunTimeEvents_PaintBeforeEventHandler PaintBefore
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_PaintBeforeDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_PaintBeforeDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one PaintBefore handler.
         /// </summary>
-        public void remove_PaintBefore(IIFrameRunTimeEvents_PaintBeforeEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_PaintBeforeDelegate != null && EvSink.m_PaintBeforeDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_PaintBeforeDelegate != null && EvSink.m_PaintBeforeDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -1386,55 +1455,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches an AddFormula handler, opening the connection point if none is open.
         /// </summary>
-        public void add_AddFormula(IIFrameRunTimeEvents_AddFormulaEventHandler handler)
+        public event IIFrameRunTimeEvents_AddFormulaEventHandler AddFormula
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_AddFormulaDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_AddFormulaDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one AddFormula handler.
         /// </summary>
-        public void remove_AddFormula(IIFrameRunTimeEvents_AddFormulaEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_AddFormulaDelegate != null && EvSink.m_AddFormulaDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_AddFormulaDelegate != null && EvSink.m_AddFormulaDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -1442,55 +1514,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches a RemoveFormula handler. Despite the name, it adds a handler like the others.
         /// </summary>
-        public void add_RemoveFormula(IIFrameRunTimeEvents_RemoveFormulaEventHandler handler)
+        public event IIFrameRunTimeEvents_RemoveFormulaEventHandler RemoveFormula
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_RemoveFormulaDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_RemoveFormulaDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one RemoveFormula handler, matched on m_RemoveFormulaDelegate.
         /// </summary>
-        public void remove_RemoveFormula(IIFrameRunTimeEvents_RemoveFormulaEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_RemoveFormulaDelegate != null && EvSink.m_RemoveFormulaDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_RemoveFormulaDelegate != null && EvSink.m_RemoveFormulaDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -1498,55 +1573,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches a CursorMove handler.
         /// </summary>
-        public void add_CursorMove(IIFrameRunTimeEvents_CursorMoveEventHandler handler)
+        public event IIFrameRunTimeEvents_CursorMoveEventHandler CursorMove
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_CursorMoveDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_CursorMoveDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one CursorMove handler and unadvises its cookie.
         /// </summary>
-        public void remove_CursorMove(IIFrameRunTimeEvents_CursorMoveEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_CursorMoveDelegate != null && EvSink.m_CursorMoveDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_CursorMoveDelegate != null && EvSink.m_CursorMoveDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -1554,56 +1632,59 @@ namespace FenroTor
         /// <summary>
         /// Attaches a ChangeStock handler.
         /// </summary>
-        public void add_ChangeStock(IIFrameRunTimeEvents_ChangeStockEventHandler handler)
+        public event IIFrameRunTimeEvents_ChangeStockEventHandler ChangeStock
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_ChangeStockDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_ChangeStockDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one ChangeStock handler. Helpers for TableChangeStock are kept, since a
         /// different field is checked.
         /// </summary>
-        public void remove_ChangeStock(IIFrameRunTimeEvents_ChangeStockEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_ChangeStockDelegate != null && EvSink.m_ChangeStockDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_ChangeStockDelegate != null && EvSink.m_ChangeStockDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -1611,55 +1692,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches a TableChangeStock handler.
         /// </summary>
-        public void add_TableChangeStock(IIFrameRunTimeEvents_TableChangeStockEventHandler handler)
+        public event IIFrameRunTimeEvents_TableChangeStockEventHandler TableChangeStock
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_TableChangeStockDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_TableChangeStockDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one TableChangeStock handler.
         /// </summary>
-        public void remove_TableChangeStock(IIFrameRunTimeEvents_TableChangeStockEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_TableChangeStockDelegate != null && EvSink.m_TableChangeStockDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_TableChangeStockDelegate != null && EvSink.m_TableChangeStockDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -1667,55 +1751,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches a TableClickStock handler through a new helper.
         /// </summary>
-        public void add_TableClickStock(IIFrameRunTimeEvents_TableClickStockEventHandler handler)
+        public event IIFrameRunTimeEvents_TableClickStockEventHandler TableClickStock
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_TableClickStockDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_TableClickStockDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one TableClickStock handler.
         /// </summary>
-        public void remove_TableClickStock(IIFrameRunTimeEvents_TableClickStockEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_TableClickStockDelegate != null && EvSink.m_TableClickStockDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_TableClickStockDelegate != null && EvSink.m_TableClickStockDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -1723,56 +1810,59 @@ namespace FenroTor
         /// <summary>
         /// Attaches a TableSortOk handler.
         /// </summary>
-        public void add_TableSortOk(IIFrameRunTimeEvents_TableSortOkEventHandler handler)
+        public event IIFrameRunTimeEvents_TableSortOkEventHandler TableSortOk
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_TableSortOkDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_TableSortOkDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one TableSortOk handler. This returns early when no handler of any event is
         /// attached.
         /// </summary>
-        public void remove_TableSortOk(IIFrameRunTimeEvents_TableSortOkEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_TableSortOkDelegate != null && EvSink.m_TableSortOkDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_TableSortOkDelegate != null && EvSink.m_TableSortOkDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -1780,55 +1870,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches a ClickHeader handler.
         /// </summary>
-        public void add_ClickHeader(IIFrameRunTimeEvents_ClickHeaderEventHandler handler)
+        public event IIFrameRunTimeEvents_ClickHeaderEventHandler ClickHeader
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_ClickHeaderDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_ClickHeaderDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one ClickHeader handler.
         /// </summary>
-        public void remove_ClickHeader(IIFrameRunTimeEvents_ClickHeaderEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_ClickHeaderDelegate != null && EvSink.m_ClickHeaderDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_ClickHeaderDelegate != null && EvSink.m_ClickHeaderDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -1836,55 +1929,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches a TableInited handler.
         /// </summary>
-        public void add_TableInited(IIFrameRunTimeEvents_TableInitedEventHandler handler)
+        public event IIFrameRunTimeEvents_TableInitedEventHandler TableInited
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_TableInitedDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_TableInitedDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one TableInited handler, releasing the connection point if the list empties.
         /// </summary>
-        public void remove_TableInited(IIFrameRunTimeEvents_TableInitedEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_TableInitedDelegate != null && EvSink.m_TableInitedDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_TableInitedDelegate != null && EvSink.m_TableInitedDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -1892,55 +1988,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches a RefurbishFinished handler.
         /// </summary>
-        public void add_RefurbishFinished(IIFrameRunTimeEvents_RefurbishFinishedEventHandler handler)
+        public event IIFrameRunTimeEvents_RefurbishFinishedEventHandler RefurbishFinished
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_RefurbishFinishedDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_RefurbishFinishedDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one RefurbishFinished handler.
         /// </summary>
-        public void remove_RefurbishFinished(IIFrameRunTimeEvents_RefurbishFinishedEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_RefurbishFinishedDelegate != null && EvSink.m_RefurbishFinishedDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_RefurbishFinishedDelegate != null && EvSink.m_RefurbishFinishedDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -1948,55 +2047,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches a CalcGridMaxMin handler.
         /// </summary>
-        public void add_CalcGridMaxMin(IIFrameRunTimeEvents_CalcGridMaxMinEventHandler handler)
+        public event IIFrameRunTimeEvents_CalcGridMaxMinEventHandler CalcGridMaxMin
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_CalcGridMaxMinDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_CalcGridMaxMinDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one CalcGridMaxMin handler.
         /// </summary>
-        public void remove_CalcGridMaxMin(IIFrameRunTimeEvents_CalcGridMaxMinEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_CalcGridMaxMinDelegate != null && EvSink.m_CalcGridMaxMinDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_CalcGridMaxMinDelegate != null && EvSink.m_CalcGridMaxMinDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -2004,56 +2106,59 @@ namespace FenroTor
         /// <summary>
         /// Attaches a CalcData handler.
         /// </summary>
-        public void add_CalcData(IIFrameRunTimeEvents_CalcDataEventHandler handler)
+        public event IIFrameRunTimeEvents_CalcDataEventHandler CalcData
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_CalcDataDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_CalcDataDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one CalcData handler. Helpers for CalcDataed use a different field and are not
         /// matched.
         /// </summary>
-        public void remove_CalcData(IIFrameRunTimeEvents_CalcDataEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_CalcDataDelegate != null && EvSink.m_CalcDataDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_CalcDataDelegate != null && EvSink.m_CalcDataDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -2061,55 +2166,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches a CalcDataed handler.
         /// </summary>
-        public void add_CalcDataed(IIFrameRunTimeEvents_CalcDataedEventHandler handler)
+        public event IIFrameRunTimeEvents_CalcDataedEventHandler CalcDataed
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_CalcDataedDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_CalcDataedDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one CalcDataed handler.
         /// </summary>
-        public void remove_CalcDataed(IIFrameRunTimeEvents_CalcDataedEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_CalcDataedDelegate != null && EvSink.m_CalcDataedDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_CalcDataedDelegate != null && EvSink.m_CalcDataedDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -2117,55 +2225,58 @@ namespace FenroTor
         /// <summary>
         /// Attaches a StartTarder handler.
         /// </summary>
-        public void add_StartTarder(IIFrameRunTimeEvents_StartTarderEventHandler handler)
+        public event IIFrameRunTimeEvents_StartTarderEventHandler StartTarder
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_StartTarderDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_StartTarderDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one StartTarder handler.
         /// </summary>
-        public void remove_StartTarder(IIFrameRunTimeEvents_StartTarderEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_StartTarderDelegate != null && EvSink.m_StartTarderDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_StartTarderDelegate != null && EvSink.m_StartTarderDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -2173,56 +2284,59 @@ namespace FenroTor
         /// <summary>
         /// Attaches an EndTarder handler, the last event this provider exposes.
         /// </summary>
-        public void add_EndTarder(IIFrameRunTimeEvents_EndTarderEventHandler handler)
+        public event IIFrameRunTimeEvents_EndTarderEventHandler EndTarder
         {
-            IIFrameRunTimeEvents_SinkHelper helper;
-            int cookie;
-
-            lock(this)
+            add
             {
-                // 不要急于初始化，直到它们请求一个接口
-                if (m_ConnectionPoint == null){ Init(); }
-                helper = new IIFrameRunTimeEvents_SinkHelper();
-                cookie = 0;
+                IIFrameRunTimeEvents_SinkHelper helper;
+                int cookie;
 
-                m_ConnectionPoint.Advise(helper, out cookie);
+                lock(this)
+                {
+                    // 不要急于初始化，直到它们请求一个接口
+                    if (m_ConnectionPoint == null){ Init(); }
+                    helper = new IIFrameRunTimeEvents_SinkHelper();
+                    cookie = 0;
 
-                helper.m_dwCookie = cookie;
-                helper.m_EndTarderDelegate = handler;
+                    m_ConnectionPoint.Advise(helper, out cookie);
 
-                m_aEventSinkHelpers.Add(helper);
+                    helper.m_dwCookie = cookie;
+                    helper.m_EndTarderDelegate = value;
+
+                    m_aEventSinkHelpers.Add(helper);
+                }
             }
-        }
 
         /// <summary>
         /// Detaches one EndTarder handler. The same rules apply as for the others: first match
         /// only, a no-op when absent, and the release happens when the shared list empties.
         /// </summary>
-        public void remove_EndTarder(IIFrameRunTimeEvents_EndTarderEventHandler handler)
-        {
-            int count;
-            int index;
-            IIFrameRunTimeEvents_SinkHelper EvSink;
-            lock (this)
+            remove
             {
-                if (m_aEventSinkHelpers == null) return;
-
-                count = m_aEventSinkHelpers.Count;
-                for (index = 0; index < count; index++)
+                int count;
+                int index;
+                IIFrameRunTimeEvents_SinkHelper EvSink;
+                lock (this)
                 {
-                    EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (m_aEventSinkHelpers == null) return;
 
-                    if (EvSink.m_EndTarderDelegate != null && EvSink.m_EndTarderDelegate.Equals(handler))
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
-                        if (count == 1)
+                        EvSink = (IIFrameRunTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+                        if (EvSink.m_EndTarderDelegate != null && EvSink.m_EndTarderDelegate.Equals(value))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -2233,9 +2347,9 @@ namespace FenroTor
         /// </summary>
         public void Dispose()
         {
-            // Finalize is run here on demand. The next line stops the runtime from calling it
+            // The finalizer's teardown is run here on demand. The next line stops the runtime from calling it
             // again for this object.
-            Finalize();
+            Teardown();
             // Without this call the object would stay on the finalization queue and be finalized a
             // second time later.
             GC.SuppressFinalize(this);

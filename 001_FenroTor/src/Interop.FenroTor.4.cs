@@ -70,11 +70,11 @@ namespace FenroTor
 		}
 
 		/// <summary>
-		/// Runs Finalize directly, then suppresses the GC's own finalizer call for this object.
+		/// Runs the finalizer's teardown directly, then suppresses the GC's own finalizer call for this object.
 		/// </summary>
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Teardown();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -133,7 +133,7 @@ namespace FenroTor
 
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Teardown();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -192,7 +192,7 @@ namespace FenroTor
 
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Teardown();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -285,96 +285,99 @@ namespace FenroTor
 		/// Each handler gets its own sink and its own Advise, so n subscriptions mean n live
 		/// registrations with the component.
 		/// </summary>
-		public void add_Click(IIAgentControlEvents_ClickEventHandler handler)
+		public event IIAgentControlEvents_ClickEventHandler Click
 		{
-			bool lockTaken = false;
-			try
+			add
 			{
-				// Locking on this serialises add and remove. A remove cannot null
-				// m_ConnectionPoint or the list while an add is using them.
-				Monitor.Enter(this, ref lockTaken);
-				// The connection point is looked up lazily on the first subscription, and again
-				// after the last removal has released it.
-				if (this.m_ConnectionPoint == null)
+				bool lockTaken = false;
+				try
 				{
-					this.Init();
+					// Locking on this serialises add and remove. A remove cannot null
+					// m_ConnectionPoint or the list while an add is using them.
+					Monitor.Enter(this, ref lockTaken);
+					// The connection point is looked up lazily on the first subscription, and again
+					// after the last removal has released it.
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					IIAgentControlEvents_SinkHelper iIAgentControlEvents_SinkHelper = new IIAgentControlEvents_SinkHelper();
+					int dwCookie = 0;
+					// Advise runs before the sink is stored. If it throws, the sink is never listed,
+					// so a remove cannot try to Unadvise a cookie that was never issued.
+					this.m_ConnectionPoint.Advise(iIAgentControlEvents_SinkHelper, out dwCookie);
+					iIAgentControlEvents_SinkHelper.m_dwCookie = dwCookie;
+					// Only the Click delegate is set. The other delegate stays null, so this sink
+					// ignores DbClick calls.
+					iIAgentControlEvents_SinkHelper.m_ClickDelegate = value;
+					this.m_aEventSinkHelpers.Add(iIAgentControlEvents_SinkHelper);
 				}
-				IIAgentControlEvents_SinkHelper iIAgentControlEvents_SinkHelper = new IIAgentControlEvents_SinkHelper();
-				int dwCookie = 0;
-				// Advise runs before the sink is stored. If it throws, the sink is never listed,
-				// so a remove cannot try to Unadvise a cookie that was never issued.
-				this.m_ConnectionPoint.Advise(iIAgentControlEvents_SinkHelper, out dwCookie);
-				iIAgentControlEvents_SinkHelper.m_dwCookie = dwCookie;
-				// Only the Click delegate is set. The other delegate stays null, so this sink
-				// ignores DbClick calls.
-				iIAgentControlEvents_SinkHelper.m_ClickDelegate = handler;
-				this.m_aEventSinkHelpers.Add(iIAgentControlEvents_SinkHelper);
-			}
-			finally
-			{
-				if (lockTaken)
+				finally
 				{
-					Monitor.Exit(this);
+					if (lockTaken)
+					{
+						Monitor.Exit(this);
+					}
 				}
 			}
-		}
 
 		/// <summary>
 		/// Removes the first sink whose Click delegate equals the handler. Only one sink goes per
 		/// call, so a handler added twice needs two removals. The method does nothing when nothing
 		/// is subscribed, or when no sink matches.
 		/// </summary>
-		public void remove_Click(IIAgentControlEvents_ClickEventHandler handler)
-		{
-			bool lockTaken = false;
-			try
+			remove
 			{
-				Monitor.Enter(this, ref lockTaken);
-				if (this.m_aEventSinkHelpers != null)
+				bool lockTaken = false;
+				try
 				{
-					// The count is taken before RemoveAt, so a count of 1 here means the list is
-					// now empty.
-					int count = this.m_aEventSinkHelpers.Count;
-					int i = 0;
-					if (0 < count)
+					Monitor.Enter(this, ref lockTaken);
+					if (this.m_aEventSinkHelpers != null)
 					{
-						while (true)
+						// The count is taken before RemoveAt, so a count of 1 here means the list is
+						// now empty.
+						int count = this.m_aEventSinkHelpers.Count;
+						int i = 0;
+						if (0 < count)
 						{
-							IIAgentControlEvents_SinkHelper iIAgentControlEvents_SinkHelper = (IIAgentControlEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (iIAgentControlEvents_SinkHelper.m_ClickDelegate != null && iIAgentControlEvents_SinkHelper.m_ClickDelegate.Equals(handler))
+							while (true)
 							{
-								this.m_aEventSinkHelpers.RemoveAt(i);
-								// The cookie identifies this sink's own Advise, so only this
-								// handler stops receiving calls. Other sinks on the same
-								// connection point stay connected.
-								this.m_ConnectionPoint.Unadvise(iIAgentControlEvents_SinkHelper.m_dwCookie);
-								// This was the last sink. The connection point is released and
-								// both fields are nulled, so the next add runs Init again and
-								// registers with the component afresh.
-								if (count <= 1)
+								IIAgentControlEvents_SinkHelper iIAgentControlEvents_SinkHelper = (IIAgentControlEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+								if (iIAgentControlEvents_SinkHelper.m_ClickDelegate != null && iIAgentControlEvents_SinkHelper.m_ClickDelegate.Equals(value))
 								{
-									Marshal.ReleaseComObject(this.m_ConnectionPoint);
-									this.m_ConnectionPoint = null;
-									this.m_aEventSinkHelpers = null;
+									this.m_aEventSinkHelpers.RemoveAt(i);
+									// The cookie identifies this sink's own Advise, so only this
+									// handler stops receiving calls. Other sinks on the same
+									// connection point stay connected.
+									this.m_ConnectionPoint.Unadvise(iIAgentControlEvents_SinkHelper.m_dwCookie);
+									// This was the last sink. The connection point is released and
+									// both fields are nulled, so the next add runs Init again and
+									// registers with the component afresh.
+									if (count <= 1)
+									{
+										Marshal.ReleaseComObject(this.m_ConnectionPoint);
+										this.m_ConnectionPoint = null;
+										this.m_aEventSinkHelpers = null;
+									}
+									break;
 								}
-								break;
-							}
-							i++;
-							// Reaching the end without a match returns, leaving the list and
-							// connection point untouched.
-							if (i >= count)
-							{
-								return;
+								i++;
+								// Reaching the end without a match returns, leaving the list and
+								// connection point untouched.
+								if (i >= count)
+								{
+									return;
+								}
 							}
 						}
 					}
 				}
-			}
-			finally
-			{
-				if (lockTaken)
+				finally
 				{
-					Monitor.Exit(this);
+					if (lockTaken)
+					{
+						Monitor.Exit(this);
+					}
 				}
 			}
 		}
@@ -382,81 +385,84 @@ namespace FenroTor
 		/// <summary>
 		/// Same steps as add_Click. The sink carries only the DbClick delegate.
 		/// </summary>
-		public void add_DbClick(IIAgentControlEvents_DbClickEventHandler handler)
+		public event IIAgentControlEvents_DbClickEventHandler DbClick
 		{
-			bool lockTaken = false;
-			try
+			add
 			{
-				Monitor.Enter(this, ref lockTaken);
-				if (this.m_ConnectionPoint == null)
+				bool lockTaken = false;
+				try
 				{
-					this.Init();
+					Monitor.Enter(this, ref lockTaken);
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					IIAgentControlEvents_SinkHelper iIAgentControlEvents_SinkHelper = new IIAgentControlEvents_SinkHelper();
+					int dwCookie = 0;
+					this.m_ConnectionPoint.Advise(iIAgentControlEvents_SinkHelper, out dwCookie);
+					iIAgentControlEvents_SinkHelper.m_dwCookie = dwCookie;
+					// Click stays null on this sink, so Click calls reaching it do nothing.
+					iIAgentControlEvents_SinkHelper.m_DbClickDelegate = value;
+					this.m_aEventSinkHelpers.Add(iIAgentControlEvents_SinkHelper);
 				}
-				IIAgentControlEvents_SinkHelper iIAgentControlEvents_SinkHelper = new IIAgentControlEvents_SinkHelper();
-				int dwCookie = 0;
-				this.m_ConnectionPoint.Advise(iIAgentControlEvents_SinkHelper, out dwCookie);
-				iIAgentControlEvents_SinkHelper.m_dwCookie = dwCookie;
-				// Click stays null on this sink, so Click calls reaching it do nothing.
-				iIAgentControlEvents_SinkHelper.m_DbClickDelegate = handler;
-				this.m_aEventSinkHelpers.Add(iIAgentControlEvents_SinkHelper);
-			}
-			finally
-			{
-				if (lockTaken)
+				finally
 				{
-					Monitor.Exit(this);
+					if (lockTaken)
+					{
+						Monitor.Exit(this);
+					}
 				}
 			}
-		}
 
 		/// <summary>
 		/// Same rules as remove_Click, matching on the DbClick delegate instead. Click sinks are
 		/// skipped even when they share the list.
 		/// </summary>
-		public void remove_DbClick(IIAgentControlEvents_DbClickEventHandler handler)
-		{
-			bool lockTaken = false;
-			try
+			remove
 			{
-				Monitor.Enter(this, ref lockTaken);
-				if (this.m_aEventSinkHelpers != null)
+				bool lockTaken = false;
+				try
 				{
-					int count = this.m_aEventSinkHelpers.Count;
-					int i = 0;
-					if (0 < count)
+					Monitor.Enter(this, ref lockTaken);
+					if (this.m_aEventSinkHelpers != null)
 					{
-						while (true)
+						int count = this.m_aEventSinkHelpers.Count;
+						int i = 0;
+						if (0 < count)
 						{
-							IIAgentControlEvents_SinkHelper iIAgentControlEvents_SinkHelper = (IIAgentControlEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (iIAgentControlEvents_SinkHelper.m_DbClickDelegate != null && iIAgentControlEvents_SinkHelper.m_DbClickDelegate.Equals(handler))
+							while (true)
 							{
-								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(iIAgentControlEvents_SinkHelper.m_dwCookie);
-								// The count before removal was 1, so the list is now empty. The
-								// connection point is released, and the next add_DbClick or
-								// add_Click calls Init again.
-								if (count <= 1)
+								IIAgentControlEvents_SinkHelper iIAgentControlEvents_SinkHelper = (IIAgentControlEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+								if (iIAgentControlEvents_SinkHelper.m_DbClickDelegate != null && iIAgentControlEvents_SinkHelper.m_DbClickDelegate.Equals(value))
 								{
-									Marshal.ReleaseComObject(this.m_ConnectionPoint);
-									this.m_ConnectionPoint = null;
-									this.m_aEventSinkHelpers = null;
+									this.m_aEventSinkHelpers.RemoveAt(i);
+									this.m_ConnectionPoint.Unadvise(iIAgentControlEvents_SinkHelper.m_dwCookie);
+									// The count before removal was 1, so the list is now empty. The
+									// connection point is released, and the next add_DbClick or
+									// add_Click calls Init again.
+									if (count <= 1)
+									{
+										Marshal.ReleaseComObject(this.m_ConnectionPoint);
+										this.m_ConnectionPoint = null;
+										this.m_aEventSinkHelpers = null;
+									}
+									break;
 								}
-								break;
-							}
-							i++;
-							if (i >= count)
-							{
-								return;
+								i++;
+								if (i >= count)
+								{
+									return;
+								}
 							}
 						}
 					}
 				}
-			}
-			finally
-			{
-				if (lockTaken)
+				finally
 				{
-					Monitor.Exit(this);
+					if (lockTaken)
+					{
+						Monitor.Exit(this);
+					}
 				}
 			}
 		}
@@ -470,12 +476,12 @@ namespace FenroTor
 		}
 
 		/// <summary>
-		/// Finalize is run directly here, and the GC is then told not to run it again for this
+		/// The finalizer's teardown is run directly here, and the GC is then told not to run it again for this
 		/// object.
 		/// </summary>
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Teardown();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -534,7 +540,7 @@ namespace FenroTor
 
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Teardown();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -621,84 +627,87 @@ namespace FenroTor
 		/// A separate sink and Advise is made per handler. The first add finds the connection
 		/// point.
 		/// </summary>
-		public void add_OnClose(IIDocumentEvents_OnCloseEventHandler handler)
+		public event IIDocumentEvents_OnCloseEventHandler OnClose
 		{
-			bool lockTaken = false;
-			try
+			add
 			{
-				Monitor.Enter(this, ref lockTaken);
-				if (this.m_ConnectionPoint == null)
+				bool lockTaken = false;
+				try
 				{
-					this.Init();
+					Monitor.Enter(this, ref lockTaken);
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					IIDocumentEvents_SinkHelper iIDocumentEvents_SinkHelper = new IIDocumentEvents_SinkHelper();
+					int dwCookie = 0;
+					// Advise comes before the list entry, so a failed Advise leaves no sink behind to
+					// unadvise later.
+					this.m_ConnectionPoint.Advise(iIDocumentEvents_SinkHelper, out dwCookie);
+					iIDocumentEvents_SinkHelper.m_dwCookie = dwCookie;
+					iIDocumentEvents_SinkHelper.m_OnCloseDelegate = value;
+					this.m_aEventSinkHelpers.Add(iIDocumentEvents_SinkHelper);
 				}
-				IIDocumentEvents_SinkHelper iIDocumentEvents_SinkHelper = new IIDocumentEvents_SinkHelper();
-				int dwCookie = 0;
-				// Advise comes before the list entry, so a failed Advise leaves no sink behind to
-				// unadvise later.
-				this.m_ConnectionPoint.Advise(iIDocumentEvents_SinkHelper, out dwCookie);
-				iIDocumentEvents_SinkHelper.m_dwCookie = dwCookie;
-				iIDocumentEvents_SinkHelper.m_OnCloseDelegate = handler;
-				this.m_aEventSinkHelpers.Add(iIDocumentEvents_SinkHelper);
-			}
-			finally
-			{
-				if (lockTaken)
+				finally
 				{
-					Monitor.Exit(this);
+					if (lockTaken)
+					{
+						Monitor.Exit(this);
+					}
 				}
 			}
-		}
 
 		/// <summary>
 		/// Only the first sink whose OnClose delegate equals the handler is removed. With no match,
 		/// or no subscriptions, nothing changes.
 		/// </summary>
-		public void remove_OnClose(IIDocumentEvents_OnCloseEventHandler handler)
-		{
-			bool lockTaken = false;
-			try
+			remove
 			{
-				Monitor.Enter(this, ref lockTaken);
-				if (this.m_aEventSinkHelpers != null)
+				bool lockTaken = false;
+				try
 				{
-					// Captured before RemoveAt, so a count of 1 means this removal empties the
-					// list.
-					int count = this.m_aEventSinkHelpers.Count;
-					int i = 0;
-					if (0 < count)
+					Monitor.Enter(this, ref lockTaken);
+					if (this.m_aEventSinkHelpers != null)
 					{
-						while (true)
+						// Captured before RemoveAt, so a count of 1 means this removal empties the
+						// list.
+						int count = this.m_aEventSinkHelpers.Count;
+						int i = 0;
+						if (0 < count)
 						{
-							IIDocumentEvents_SinkHelper iIDocumentEvents_SinkHelper = (IIDocumentEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (iIDocumentEvents_SinkHelper.m_OnCloseDelegate != null && iIDocumentEvents_SinkHelper.m_OnCloseDelegate.Equals(handler))
+							while (true)
 							{
-								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(iIDocumentEvents_SinkHelper.m_dwCookie);
-								// The last sink is gone. The provider releases the connection
-								// point and nulls both fields, so a later add reconnects through
-								// Init.
-								if (count <= 1)
+								IIDocumentEvents_SinkHelper iIDocumentEvents_SinkHelper = (IIDocumentEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+								if (iIDocumentEvents_SinkHelper.m_OnCloseDelegate != null && iIDocumentEvents_SinkHelper.m_OnCloseDelegate.Equals(value))
 								{
-									Marshal.ReleaseComObject(this.m_ConnectionPoint);
-									this.m_ConnectionPoint = null;
-									this.m_aEventSinkHelpers = null;
+									this.m_aEventSinkHelpers.RemoveAt(i);
+									this.m_ConnectionPoint.Unadvise(iIDocumentEvents_SinkHelper.m_dwCookie);
+									// The last sink is gone. The provider releases the connection
+									// point and nulls both fields, so a later add reconnects through
+									// Init.
+									if (count <= 1)
+									{
+										Marshal.ReleaseComObject(this.m_ConnectionPoint);
+										this.m_ConnectionPoint = null;
+										this.m_aEventSinkHelpers = null;
+									}
+									break;
 								}
-								break;
-							}
-							i++;
-							if (i >= count)
-							{
-								return;
+								i++;
+								if (i >= count)
+								{
+									return;
+								}
 							}
 						}
 					}
 				}
-			}
-			finally
-			{
-				if (lockTaken)
+				finally
 				{
-					Monitor.Exit(this);
+					if (lockTaken)
+					{
+						Monitor.Exit(this);
+					}
 				}
 			}
 		}
@@ -706,78 +715,81 @@ namespace FenroTor
 		/// <summary>
 		/// Same steps as add_OnClose, with only the OnLoad delegate set on the new sink.
 		/// </summary>
-		public void add_OnLoad(IIDocumentEvents_OnLoadEventHandler handler)
+		public event IIDocumentEvents_OnLoadEventHandler OnLoad
 		{
-			bool lockTaken = false;
-			try
+			add
 			{
-				Monitor.Enter(this, ref lockTaken);
-				if (this.m_ConnectionPoint == null)
+				bool lockTaken = false;
+				try
 				{
-					this.Init();
+					Monitor.Enter(this, ref lockTaken);
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					IIDocumentEvents_SinkHelper iIDocumentEvents_SinkHelper = new IIDocumentEvents_SinkHelper();
+					int dwCookie = 0;
+					this.m_ConnectionPoint.Advise(iIDocumentEvents_SinkHelper, out dwCookie);
+					iIDocumentEvents_SinkHelper.m_dwCookie = dwCookie;
+					iIDocumentEvents_SinkHelper.m_OnLoadDelegate = value;
+					this.m_aEventSinkHelpers.Add(iIDocumentEvents_SinkHelper);
 				}
-				IIDocumentEvents_SinkHelper iIDocumentEvents_SinkHelper = new IIDocumentEvents_SinkHelper();
-				int dwCookie = 0;
-				this.m_ConnectionPoint.Advise(iIDocumentEvents_SinkHelper, out dwCookie);
-				iIDocumentEvents_SinkHelper.m_dwCookie = dwCookie;
-				iIDocumentEvents_SinkHelper.m_OnLoadDelegate = handler;
-				this.m_aEventSinkHelpers.Add(iIDocumentEvents_SinkHelper);
-			}
-			finally
-			{
-				if (lockTaken)
+				finally
 				{
-					Monitor.Exit(this);
+					if (lockTaken)
+					{
+						Monitor.Exit(this);
+					}
 				}
 			}
-		}
 
 		/// <summary>
 		/// Matches on the OnLoad delegate. OnClose sinks in the same list are never removed here.
 		/// </summary>
-		public void remove_OnLoad(IIDocumentEvents_OnLoadEventHandler handler)
-		{
-			bool lockTaken = false;
-			try
+			remove
 			{
-				Monitor.Enter(this, ref lockTaken);
-				if (this.m_aEventSinkHelpers != null)
+				bool lockTaken = false;
+				try
 				{
-					int count = this.m_aEventSinkHelpers.Count;
-					int i = 0;
-					if (0 < count)
+					Monitor.Enter(this, ref lockTaken);
+					if (this.m_aEventSinkHelpers != null)
 					{
-						while (true)
+						int count = this.m_aEventSinkHelpers.Count;
+						int i = 0;
+						if (0 < count)
 						{
-							IIDocumentEvents_SinkHelper iIDocumentEvents_SinkHelper = (IIDocumentEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (iIDocumentEvents_SinkHelper.m_OnLoadDelegate != null && iIDocumentEvents_SinkHelper.m_OnLoadDelegate.Equals(handler))
+							while (true)
 							{
-								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(iIDocumentEvents_SinkHelper.m_dwCookie);
-								// Count was 1 before removal, so the connection point is released
-								// and the next add starts over.
-								if (count <= 1)
+								IIDocumentEvents_SinkHelper iIDocumentEvents_SinkHelper = (IIDocumentEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+								if (iIDocumentEvents_SinkHelper.m_OnLoadDelegate != null && iIDocumentEvents_SinkHelper.m_OnLoadDelegate.Equals(value))
 								{
-									Marshal.ReleaseComObject(this.m_ConnectionPoint);
-									this.m_ConnectionPoint = null;
-									this.m_aEventSinkHelpers = null;
+									this.m_aEventSinkHelpers.RemoveAt(i);
+									this.m_ConnectionPoint.Unadvise(iIDocumentEvents_SinkHelper.m_dwCookie);
+									// Count was 1 before removal, so the connection point is released
+									// and the next add starts over.
+									if (count <= 1)
+									{
+										Marshal.ReleaseComObject(this.m_ConnectionPoint);
+										this.m_ConnectionPoint = null;
+										this.m_aEventSinkHelpers = null;
+									}
+									break;
 								}
-								break;
-							}
-							i++;
-							if (i >= count)
-							{
-								return;
+								i++;
+								if (i >= count)
+								{
+									return;
+								}
 							}
 						}
 					}
 				}
-			}
-			finally
-			{
-				if (lockTaken)
+				finally
 				{
-					Monitor.Exit(this);
+					if (lockTaken)
+					{
+						Monitor.Exit(this);
+					}
 				}
 			}
 		}
@@ -789,7 +801,7 @@ namespace FenroTor
 
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Teardown();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -848,7 +860,7 @@ namespace FenroTor
 
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Teardown();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -907,7 +919,7 @@ namespace FenroTor
 
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Teardown();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -966,7 +978,7 @@ namespace FenroTor
 
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Teardown();
 			GC.SuppressFinalize(this);
 		}
 	}

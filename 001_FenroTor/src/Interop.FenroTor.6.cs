@@ -55,6 +55,8 @@ namespace FenroTor {
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(8)]
         public virtual extern void Speak([MarshalAs(UnmanagedType.BStr)] string Text);
+        public virtual extern event IIAgentControlEvents_ClickEventHandler Click;
+        public virtual extern event IIAgentControlEvents_DbClickEventHandler DbClick;
     }
     
     /// <summary>
@@ -181,6 +183,13 @@ namespace FenroTor {
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(37)]
         public virtual extern void ClearMsg();
+        public virtual extern event IIApplicationEvents_StartEventHandler Start;
+        public virtual extern event IIApplicationEvents_CloseEventHandler Close;
+        public virtual extern event IIApplicationEvents_TimerEventHandler Timer;
+        public virtual extern event IIApplicationEvents_VBAStartEventHandler VBAStart;
+        public virtual extern event IIApplicationEvents_VBAEndEventHandler VBAEnd;
+        public virtual extern event IIApplicationEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event IIApplicationEvents_KeyUpEventHandler KeyUp;
     }
     
     /// <summary>

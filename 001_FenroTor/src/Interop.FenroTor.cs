@@ -43,97 +43,100 @@ namespace FenroTor
         /// adds and removes on different threads from interleaving with Init or with the release
         /// done on the last remove.
         /// </summary>
-        public void add_Start(IIApplicationEvents_StartEventHandler value)
+        public event IIApplicationEvents_StartEventHandler Start
         {
-            lock (this)
+            add
             {
-                IIApplicationEvents_SinkHelper sinkHelper;
-                int cookie;
-                // Initialize...
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    // A null connection point means nothing is attached yet, or the last handler
-                    // was removed. Either way the point and the list have to be set up again
-                    // before Advise.
-                    Init();
+                    IIApplicationEvents_SinkHelper sinkHelper;
+                    int cookie;
+                    // Initialize...
+                    if (m_ConnectionPoint == null)
+                    {
+                        // A null connection point means nothing is attached yet, or the last handler
+                        // was removed. Either way the point and the list have to be set up again
+                        // before Advise.
+                        Init();
+                    }
+
+                    // Create the sink...
+                    sinkHelper = new IIApplicationEvents_SinkHelper();
+
+                    // Attach the sink...
+                    cookie = 0;
+                    // Advise must come before the helper is added to the list. If it throws, no entry
+                    // is left behind holding a cookie that was never issued.
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    // The cookie is the only thing Unadvise accepts later. It stays on the helper so
+                    // the matching remove can disconnect exactly this sink.
+                    sinkHelper.m_dwCookie = cookie;
+
+                    // Store it...
+                    sinkHelper.m_StartDelegate = value;
+                    // The sink is already advised before this delegate is stored. An event arriving in
+                    // that gap finds a null delegate, and the helper's null check makes it a no-op.
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
-
-                // Create the sink...
-                sinkHelper = new IIApplicationEvents_SinkHelper();
-
-                // Attach the sink...
-                cookie = 0;
-                // Advise must come before the helper is added to the list. If it throws, no entry
-                // is left behind holding a cookie that was never issued.
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                // The cookie is the only thing Unadvise accepts later. It stays on the helper so
-                // the matching remove can disconnect exactly this sink.
-                sinkHelper.m_dwCookie = cookie;
-
-                // Store it...
-                sinkHelper.m_StartDelegate = value;
-                // The sink is already advised before this delegate is stored. An event arriving in
-                // that gap finds a null delegate, and the helper's null check makes it a no-op.
-                m_aEventSinkHelpers.Add(sinkHelper);
             }
-        }
         /// <summary>
         /// Removes only the first helper whose delegate equals value. If the same handler was added
         /// twice, it takes two removes to detach it. Removing a handler that was never added, or
         /// removing after the list is null, changes nothing.
         /// </summary>
-        public void remove_Start(IIApplicationEvents_StartEventHandler value)
-        {
-            lock (this)
+            remove
             {
-                int i;
-                int iLength;
-                IIApplicationEvents_SinkHelper sinkHelper;
-
-                // Make sure we aren't disposed...
-                if (m_aEventSinkHelpers != null)
+                lock (this)
                 {
-                    // Loop over the sink helpers, looking for one that has the
-                    // matching delegate...
-                    iLength = m_aEventSinkHelpers.Count;
-                    // iLength is read before RemoveAt and is not updated. That is workable only
-                    // because every path that removes an entry breaks out of the loop at once.
-                    for (i = 0; i < iLength; i++)
+                    int i;
+                    int iLength;
+                    IIApplicationEvents_SinkHelper sinkHelper;
+
+                    // Make sure we aren't disposed...
+                    if (m_aEventSinkHelpers != null)
                     {
-                        // A helper only ever holds the delegate for the event it was created for,
-                        // so helpers for other events are skipped by the null check below.
-                        sinkHelper = (IIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-
-                        // Check for matching delegate...
-                        if (sinkHelper.m_StartDelegate != null &&
-                            sinkHelper.m_StartDelegate.Equals(value) == true)
+                        // Loop over the sink helpers, looking for one that has the
+                        // matching delegate...
+                        iLength = m_aEventSinkHelpers.Count;
+                        // iLength is read before RemoveAt and is not updated. That is workable only
+                        // because every path that removes an entry breaks out of the loop at once.
+                        for (i = 0; i < iLength; i++)
                         {
-                            // Remove the sink helper from the m_aEventSinkHelpers...
-                            m_aEventSinkHelpers.RemoveAt(i);
+                            // A helper only ever holds the delegate for the event it was created for,
+                            // so helpers for other events are skipped by the null check below.
+                            sinkHelper = (IIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
 
-                            // Unadvise from events...
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-
-                            // Reduce the array and release when we hit zero...
-                            if (iLength <= 1)
+                            // Check for matching delegate...
+                            if (sinkHelper.m_StartDelegate != null &&
+                                sinkHelper.m_StartDelegate.Equals(value) == true)
                             {
-                                // Release the connectionpoint...
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                // Reached when the list held one entry before removal. For
-                                // example, with iLength 1 the only helper is removed, the point is
-                                // released and nulled, and the list is dropped. The next add then
-                                // runs Init again.
-                                m_ConnectionPoint = null;
+                                // Remove the sink helper from the m_aEventSinkHelpers...
+                                m_aEventSinkHelpers.RemoveAt(i);
 
-                                // Free the memory...
-                                m_aEventSinkHelpers = null;
+                                // Unadvise from events...
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                // Break out of the loop...
+                                // Reduce the array and release when we hit zero...
+                                if (iLength <= 1)
+                                {
+                                    // Release the connectionpoint...
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    // Reached when the list held one entry before removal. For
+                                    // example, with iLength 1 the only helper is removed, the point is
+                                    // released and nulled, and the list is dropped. The next add then
+                                    // runs Init again.
+                                    m_ConnectionPoint = null;
+
+                                    // Free the memory...
+                                    m_aEventSinkHelpers = null;
+
+                                    // Break out of the loop...
+                                    break;
+                                }
+                                // Stops after the first match, which keeps removals to one per call
+                                // and keeps the stale iLength from being used for further indexing.
                                 break;
                             }
-                            // Stops after the first match, which keeps removals to one per call
-                            // and keeps the stale iLength from being used for further indexing.
-                            break;
                         }
                     }
                 }
@@ -145,78 +148,81 @@ namespace FenroTor
         /// Follows the same one-helper-per-handler pattern as add_Start. It shares the one
         /// connection point and list with all the other events of this provider.
         /// </summary>
-        public void add_Close(IIApplicationEvents_CloseEventHandler value)
+        public event IIApplicationEvents_CloseEventHandler Close
         {
-            lock (this)
+            add
             {
-                IIApplicationEvents_SinkHelper sinkHelper;
-                int cookie;
-                // Initialize...
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    IIApplicationEvents_SinkHelper sinkHelper;
+                    int cookie;
+                    // Initialize...
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+
+                    // Create the sink...
+                    sinkHelper = new IIApplicationEvents_SinkHelper();
+
+                    // Attach the sink...
+                    cookie = 0;
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+
+                    // Store it...
+                    sinkHelper.m_CloseDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
-
-                // Create the sink...
-                sinkHelper = new IIApplicationEvents_SinkHelper();
-
-                // Attach the sink...
-                cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
-
-                // Store it...
-                sinkHelper.m_CloseDelegate = value;
-                m_aEventSinkHelpers.Add(sinkHelper);
             }
-        }
         /// <summary>
         /// Follows the same first-match removal as remove_Start. The connection point is released
         /// only when this removal empties a list that had one entry, whichever event that entry
         /// belonged to.
         /// </summary>
-        public void remove_Close(IIApplicationEvents_CloseEventHandler value)
-        {
-            lock (this)
+            remove
             {
-                int i;
-                int iLength;
-                IIApplicationEvents_SinkHelper sinkHelper;
-
-                // Make sure we aren't disposed...
-                if (m_aEventSinkHelpers != null)
+                lock (this)
                 {
-                    // Loop over the sink helpers, looking for one that has the
-                    // matching delegate...
-                    iLength = m_aEventSinkHelpers.Count;
-                    for (i = 0; i < iLength; i++)
+                    int i;
+                    int iLength;
+                    IIApplicationEvents_SinkHelper sinkHelper;
+
+                    // Make sure we aren't disposed...
+                    if (m_aEventSinkHelpers != null)
                     {
-                        sinkHelper = (IIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-
-                        // Check for matching delegate...
-                        if (sinkHelper.m_CloseDelegate != null &&
-                            sinkHelper.m_CloseDelegate.Equals(value) == true)
+                        // Loop over the sink helpers, looking for one that has the
+                        // matching delegate...
+                        iLength = m_aEventSinkHelpers.Count;
+                        for (i = 0; i < iLength; i++)
                         {
-                            // Remove the sink helper from the m_aEventSinkHelpers...
-                            m_aEventSinkHelpers.RemoveAt(i);
+                            sinkHelper = (IIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
 
-                            // Unadvise from events...
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-
-                            // Reduce the array and release when we hit zero...
-                            if (iLength <= 1)
+                            // Check for matching delegate...
+                            if (sinkHelper.m_CloseDelegate != null &&
+                                sinkHelper.m_CloseDelegate.Equals(value) == true)
                             {
-                                // Release the connectionpoint...
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
+                                // Remove the sink helper from the m_aEventSinkHelpers...
+                                m_aEventSinkHelpers.RemoveAt(i);
 
-                                // Free the memory...
-                                m_aEventSinkHelpers = null;
+                                // Unadvise from events...
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                // Break out of the loop...
+                                // Reduce the array and release when we hit zero...
+                                if (iLength <= 1)
+                                {
+                                    // Release the connectionpoint...
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+
+                                    // Free the memory...
+                                    m_aEventSinkHelpers = null;
+
+                                    // Break out of the loop...
+                                    break;
+                                }
                                 break;
                             }
-                            break;
                         }
                     }
                 }
@@ -228,76 +234,79 @@ namespace FenroTor
         /// Follows the same pattern as add_Start. Each timer handler causes its own Advise, so the
         /// source calls into one sink per attached handler.
         /// </summary>
-        public void add_Timer(IIApplicationEvents_TimerEventHandler value)
+        public event IIApplicationEvents_TimerEventHandler Timer
         {
-            lock (this)
+            add
             {
-                IIApplicationEvents_SinkHelper sinkHelper;
-                int cookie;
-                // Initialize...
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    IIApplicationEvents_SinkHelper sinkHelper;
+                    int cookie;
+                    // Initialize...
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+
+                    // Create the sink...
+                    sinkHelper = new IIApplicationEvents_SinkHelper();
+
+                    // Attach the sink...
+                    cookie = 0;
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+
+                    // Store it...
+                    sinkHelper.m_TimerDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
-
-                // Create the sink...
-                sinkHelper = new IIApplicationEvents_SinkHelper();
-
-                // Attach the sink...
-                cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
-
-                // Store it...
-                sinkHelper.m_TimerDelegate = value;
-                m_aEventSinkHelpers.Add(sinkHelper);
             }
-        }
         /// <summary>
         /// Follows the same first-match, single-removal rule as remove_Start.
         /// </summary>
-        public void remove_Timer(IIApplicationEvents_TimerEventHandler value)
-        {
-            lock (this)
+            remove
             {
-                int i;
-                int iLength;
-                IIApplicationEvents_SinkHelper sinkHelper;
-
-                // Make sure we aren't disposed...
-                if (m_aEventSinkHelpers != null)
+                lock (this)
                 {
-                    // Loop over the sink helpers, looking for one that has the
-                    // matching delegate...
-                    iLength = m_aEventSinkHelpers.Count;
-                    for (i = 0; i < iLength; i++)
+                    int i;
+                    int iLength;
+                    IIApplicationEvents_SinkHelper sinkHelper;
+
+                    // Make sure we aren't disposed...
+                    if (m_aEventSinkHelpers != null)
                     {
-                        sinkHelper = (IIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-
-                        // Check for matching delegate...
-                        if (sinkHelper.m_TimerDelegate != null &&
-                            sinkHelper.m_TimerDelegate.Equals(value) == true)
+                        // Loop over the sink helpers, looking for one that has the
+                        // matching delegate...
+                        iLength = m_aEventSinkHelpers.Count;
+                        for (i = 0; i < iLength; i++)
                         {
-                            // Remove the sink helper from the m_aEventSinkHelpers...
-                            m_aEventSinkHelpers.RemoveAt(i);
+                            sinkHelper = (IIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
 
-                            // Unadvise from events...
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-
-                            // Reduce the array and release when we hit zero...
-                            if (iLength <= 1)
+                            // Check for matching delegate...
+                            if (sinkHelper.m_TimerDelegate != null &&
+                                sinkHelper.m_TimerDelegate.Equals(value) == true)
                             {
-                                // Release the connectionpoint...
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
+                                // Remove the sink helper from the m_aEventSinkHelpers...
+                                m_aEventSinkHelpers.RemoveAt(i);
 
-                                // Free the memory...
-                                m_aEventSinkHelpers = null;
+                                // Unadvise from events...
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                // Break out of the loop...
+                                // Reduce the array and release when we hit zero...
+                                if (iLength <= 1)
+                                {
+                                    // Release the connectionpoint...
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+
+                                    // Free the memory...
+                                    m_aEventSinkHelpers = null;
+
+                                    // Break out of the loop...
+                                    break;
+                                }
                                 break;
                             }
-                            break;
                         }
                     }
                 }
@@ -308,76 +317,79 @@ namespace FenroTor
         /// <summary>
         /// Follows the same pattern as add_Start for the VBAStart event.
         /// </summary>
-        public void add_VBAStart(IIApplicationEvents_VBAStartEventHandler value)
+        public event IIApplicationEvents_VBAStartEventHandler VBAStart
         {
-            lock (this)
+            add
             {
-                IIApplicationEvents_SinkHelper sinkHelper;
-                int cookie;
-                // Initialize...
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    IIApplicationEvents_SinkHelper sinkHelper;
+                    int cookie;
+                    // Initialize...
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+
+                    // Create the sink...
+                    sinkHelper = new IIApplicationEvents_SinkHelper();
+
+                    // Attach the sink...
+                    cookie = 0;
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+
+                    // Store it...
+                    sinkHelper.m_VBAStartDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
-
-                // Create the sink...
-                sinkHelper = new IIApplicationEvents_SinkHelper();
-
-                // Attach the sink...
-                cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
-
-                // Store it...
-                sinkHelper.m_VBAStartDelegate = value;
-                m_aEventSinkHelpers.Add(sinkHelper);
             }
-        }
         /// <summary>
         /// Follows the same first-match, single-removal rule as remove_Start.
         /// </summary>
-        public void remove_VBAStart(IIApplicationEvents_VBAStartEventHandler value)
-        {
-            lock (this)
+            remove
             {
-                int i;
-                int iLength;
-                IIApplicationEvents_SinkHelper sinkHelper;
-
-                // Make sure we aren't disposed...
-                if (m_aEventSinkHelpers != null)
+                lock (this)
                 {
-                    // Loop over the sink helpers, looking for one that has the
-                    // matching delegate...
-                    iLength = m_aEventSinkHelpers.Count;
-                    for (i = 0; i < iLength; i++)
+                    int i;
+                    int iLength;
+                    IIApplicationEvents_SinkHelper sinkHelper;
+
+                    // Make sure we aren't disposed...
+                    if (m_aEventSinkHelpers != null)
                     {
-                        sinkHelper = (IIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-
-                        // Check for matching delegate...
-                        if (sinkHelper.m_VBAStartDelegate != null &&
-                            sinkHelper.m_VBAStartDelegate.Equals(value) == true)
+                        // Loop over the sink helpers, looking for one that has the
+                        // matching delegate...
+                        iLength = m_aEventSinkHelpers.Count;
+                        for (i = 0; i < iLength; i++)
                         {
-                            // Remove the sink helper from the m_aEventSinkHelpers...
-                            m_aEventSinkHelpers.RemoveAt(i);
+                            sinkHelper = (IIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
 
-                            // Unadvise from events...
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-
-                            // Reduce the array and release when we hit zero...
-                            if (iLength <= 1)
+                            // Check for matching delegate...
+                            if (sinkHelper.m_VBAStartDelegate != null &&
+                                sinkHelper.m_VBAStartDelegate.Equals(value) == true)
                             {
-                                // Release the connectionpoint...
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
+                                // Remove the sink helper from the m_aEventSinkHelpers...
+                                m_aEventSinkHelpers.RemoveAt(i);
 
-                                // Free the memory...
-                                m_aEventSinkHelpers = null;
+                                // Unadvise from events...
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                // Break out of the loop...
+                                // Reduce the array and release when we hit zero...
+                                if (iLength <= 1)
+                                {
+                                    // Release the connectionpoint...
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+
+                                    // Free the memory...
+                                    m_aEventSinkHelpers = null;
+
+                                    // Break out of the loop...
+                                    break;
+                                }
                                 break;
                             }
-                            break;
                         }
                     }
                 }
@@ -388,76 +400,79 @@ namespace FenroTor
         /// <summary>
         /// Follows the same pattern as add_Start for the VBAEnd event.
         /// </summary>
-        public void add_VBAEnd(IIApplicationEvents_VBAEndEventHandler value)
+        public event IIApplicationEvents_VBAEndEventHandler VBAEnd
         {
-            lock (this)
+            add
             {
-                IIApplicationEvents_SinkHelper sinkHelper;
-                int cookie;
-                // Initialize...
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    IIApplicationEvents_SinkHelper sinkHelper;
+                    int cookie;
+                    // Initialize...
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+
+                    // Create the sink...
+                    sinkHelper = new IIApplicationEvents_SinkHelper();
+
+                    // Attach the sink...
+                    cookie = 0;
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+
+                    // Store it...
+                    sinkHelper.m_VBAEndDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
-
-                // Create the sink...
-                sinkHelper = new IIApplicationEvents_SinkHelper();
-
-                // Attach the sink...
-                cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
-
-                // Store it...
-                sinkHelper.m_VBAEndDelegate = value;
-                m_aEventSinkHelpers.Add(sinkHelper);
             }
-        }
         /// <summary>
         /// Follows the same first-match, single-removal rule as remove_Start.
         /// </summary>
-        public void remove_VBAEnd(IIApplicationEvents_VBAEndEventHandler value)
-        {
-            lock (this)
+            remove
             {
-                int i;
-                int iLength;
-                IIApplicationEvents_SinkHelper sinkHelper;
-
-                // Make sure we aren't disposed...
-                if (m_aEventSinkHelpers != null)
+                lock (this)
                 {
-                    // Loop over the sink helpers, looking for one that has the
-                    // matching delegate...
-                    iLength = m_aEventSinkHelpers.Count;
-                    for (i = 0; i < iLength; i++)
+                    int i;
+                    int iLength;
+                    IIApplicationEvents_SinkHelper sinkHelper;
+
+                    // Make sure we aren't disposed...
+                    if (m_aEventSinkHelpers != null)
                     {
-                        sinkHelper = (IIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-
-                        // Check for matching delegate...
-                        if (sinkHelper.m_VBAEndDelegate != null &&
-                            sinkHelper.m_VBAEndDelegate.Equals(value) == true)
+                        // Loop over the sink helpers, looking for one that has the
+                        // matching delegate...
+                        iLength = m_aEventSinkHelpers.Count;
+                        for (i = 0; i < iLength; i++)
                         {
-                            // Remove the sink helper from the m_aEventSinkHelpers...
-                            m_aEventSinkHelpers.RemoveAt(i);
+                            sinkHelper = (IIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
 
-                            // Unadvise from events...
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-
-                            // Reduce the array and release when we hit zero...
-                            if (iLength <= 1)
+                            // Check for matching delegate...
+                            if (sinkHelper.m_VBAEndDelegate != null &&
+                                sinkHelper.m_VBAEndDelegate.Equals(value) == true)
                             {
-                                // Release the connectionpoint...
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
+                                // Remove the sink helper from the m_aEventSinkHelpers...
+                                m_aEventSinkHelpers.RemoveAt(i);
 
-                                // Free the memory...
-                                m_aEventSinkHelpers = null;
+                                // Unadvise from events...
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                // Break out of the loop...
+                                // Reduce the array and release when we hit zero...
+                                if (iLength <= 1)
+                                {
+                                    // Release the connectionpoint...
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+
+                                    // Free the memory...
+                                    m_aEventSinkHelpers = null;
+
+                                    // Break out of the loop...
+                                    break;
+                                }
                                 break;
                             }
-                            break;
                         }
                     }
                 }
@@ -468,76 +483,79 @@ namespace FenroTor
         /// <summary>
         /// Follows the same pattern as add_Start for the KeyDown event.
         /// </summary>
-        public void add_KeyDown(IIApplicationEvents_KeyDownEventHandler value)
+        public event IIApplicationEvents_KeyDownEventHandler KeyDown
         {
-            lock (this)
+            add
             {
-                IIApplicationEvents_SinkHelper sinkHelper;
-                int cookie;
-                // Initialize...
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    IIApplicationEvents_SinkHelper sinkHelper;
+                    int cookie;
+                    // Initialize...
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+
+                    // Create the sink...
+                    sinkHelper = new IIApplicationEvents_SinkHelper();
+
+                    // Attach the sink...
+                    cookie = 0;
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+
+                    // Store it...
+                    sinkHelper.m_KeyDownDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
-
-                // Create the sink...
-                sinkHelper = new IIApplicationEvents_SinkHelper();
-
-                // Attach the sink...
-                cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
-
-                // Store it...
-                sinkHelper.m_KeyDownDelegate = value;
-                m_aEventSinkHelpers.Add(sinkHelper);
             }
-        }
         /// <summary>
         /// Follows the same first-match, single-removal rule as remove_Start.
         /// </summary>
-        public void remove_KeyDown(IIApplicationEvents_KeyDownEventHandler value)
-        {
-            lock (this)
+            remove
             {
-                int i;
-                int iLength;
-                IIApplicationEvents_SinkHelper sinkHelper;
-
-                // Make sure we aren't disposed...
-                if (m_aEventSinkHelpers != null)
+                lock (this)
                 {
-                    // Loop over the sink helpers, looking for one that has the
-                    // matching delegate...
-                    iLength = m_aEventSinkHelpers.Count;
-                    for (i = 0; i < iLength; i++)
+                    int i;
+                    int iLength;
+                    IIApplicationEvents_SinkHelper sinkHelper;
+
+                    // Make sure we aren't disposed...
+                    if (m_aEventSinkHelpers != null)
                     {
-                        sinkHelper = (IIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-
-                        // Check for matching delegate...
-                        if (sinkHelper.m_KeyDownDelegate != null &&
-                            sinkHelper.m_KeyDownDelegate.Equals(value) == true)
+                        // Loop over the sink helpers, looking for one that has the
+                        // matching delegate...
+                        iLength = m_aEventSinkHelpers.Count;
+                        for (i = 0; i < iLength; i++)
                         {
-                            // Remove the sink helper from the m_aEventSinkHelpers...
-                            m_aEventSinkHelpers.RemoveAt(i);
+                            sinkHelper = (IIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
 
-                            // Unadvise from events...
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-
-                            // Reduce the array and release when we hit zero...
-                            if (iLength <= 1)
+                            // Check for matching delegate...
+                            if (sinkHelper.m_KeyDownDelegate != null &&
+                                sinkHelper.m_KeyDownDelegate.Equals(value) == true)
                             {
-                                // Release the connectionpoint...
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
+                                // Remove the sink helper from the m_aEventSinkHelpers...
+                                m_aEventSinkHelpers.RemoveAt(i);
 
-                                // Free the memory...
-                                m_aEventSinkHelpers = null;
+                                // Unadvise from events...
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                // Break out of the loop...
+                                // Reduce the array and release when we hit zero...
+                                if (iLength <= 1)
+                                {
+                                    // Release the connectionpoint...
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+
+                                    // Free the memory...
+                                    m_aEventSinkHelpers = null;
+
+                                    // Break out of the loop...
+                                    break;
+                                }
                                 break;
                             }
-                            break;
                         }
                     }
                 }
@@ -548,76 +566,79 @@ namespace FenroTor
         /// <summary>
         /// Follows the same pattern as add_Start for the KeyUp event.
         /// </summary>
-        public void add_KeyUp(IIApplicationEvents_KeyUpEventHandler value)
+        public event IIApplicationEvents_KeyUpEventHandler KeyUp
         {
-            lock (this)
+            add
             {
-                IIApplicationEvents_SinkHelper sinkHelper;
-                int cookie;
-                // Initialize...
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    IIApplicationEvents_SinkHelper sinkHelper;
+                    int cookie;
+                    // Initialize...
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+
+                    // Create the sink...
+                    sinkHelper = new IIApplicationEvents_SinkHelper();
+
+                    // Attach the sink...
+                    cookie = 0;
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+
+                    // Store it...
+                    sinkHelper.m_KeyUpDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
-
-                // Create the sink...
-                sinkHelper = new IIApplicationEvents_SinkHelper();
-
-                // Attach the sink...
-                cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
-
-                // Store it...
-                sinkHelper.m_KeyUpDelegate = value;
-                m_aEventSinkHelpers.Add(sinkHelper);
             }
-        }
         /// <summary>
         /// Follows the same first-match, single-removal rule as remove_Start.
         /// </summary>
-        public void remove_KeyUp(IIApplicationEvents_KeyUpEventHandler value)
-        {
-            lock (this)
+            remove
             {
-                int i;
-                int iLength;
-                IIApplicationEvents_SinkHelper sinkHelper;
-
-                // Make sure we aren't disposed...
-                if (m_aEventSinkHelpers != null)
+                lock (this)
                 {
-                    // Loop over the sink helpers, looking for one that has the
-                    // matching delegate...
-                    iLength = m_aEventSinkHelpers.Count;
-                    for (i = 0; i < iLength; i++)
+                    int i;
+                    int iLength;
+                    IIApplicationEvents_SinkHelper sinkHelper;
+
+                    // Make sure we aren't disposed...
+                    if (m_aEventSinkHelpers != null)
                     {
-                        sinkHelper = (IIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-
-                        // Check for matching delegate...
-                        if (sinkHelper.m_KeyUpDelegate != null &&
-                            sinkHelper.m_KeyUpDelegate.Equals(value) == true)
+                        // Loop over the sink helpers, looking for one that has the
+                        // matching delegate...
+                        iLength = m_aEventSinkHelpers.Count;
+                        for (i = 0; i < iLength; i++)
                         {
-                            // Remove the sink helper from the m_aEventSinkHelpers...
-                            m_aEventSinkHelpers.RemoveAt(i);
+                            sinkHelper = (IIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
 
-                            // Unadvise from events...
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-
-                            // Reduce the array and release when we hit zero...
-                            if (iLength <= 1)
+                            // Check for matching delegate...
+                            if (sinkHelper.m_KeyUpDelegate != null &&
+                                sinkHelper.m_KeyUpDelegate.Equals(value) == true)
                             {
-                                // Release the connectionpoint...
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
+                                // Remove the sink helper from the m_aEventSinkHelpers...
+                                m_aEventSinkHelpers.RemoveAt(i);
 
-                                // Free the memory...
-                                m_aEventSinkHelpers = null;
+                                // Unadvise from events...
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                // Break out of the loop...
+                                // Reduce the array and release when we hit zero...
+                                if (iLength <= 1)
+                                {
+                                    // Release the connectionpoint...
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+
+                                    // Free the memory...
+                                    m_aEventSinkHelpers = null;
+
+                                    // Break out of the loop...
+                                    break;
+                                }
                                 break;
                             }
-                            break;
                         }
                     }
                 }
@@ -644,7 +665,7 @@ namespace FenroTor
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Teardown();
             GC.SuppressFinalize(this);
         }
         #endregion

@@ -91,5 +91,43 @@ namespace FenroTor
         [DispId(28)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void ReCalcAllGridFromula();
+        public virtual extern event IIFrameRunTimeEvents_SPLITERCHANGEEventHandler SPLITERCHANGE;
+        public virtual extern event IIFrameRunTimeEvents_KeyPressEventHandler KeyPress;
+        public virtual extern event IIFrameRunTimeEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event IIFrameRunTimeEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event IIFrameRunTimeEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event IIFrameRunTimeEvents_MouseUpEventHandler MouseUp;
+        public virtual extern event IIFrameRunTimeEvents_LoadEventHandler Load;
+        public virtual extern event IIFrameRunTimeEvents_CloseEventHandler Close;
+        public virtual extern event IIFrameRunTimeEvents_FocusChangeEventHandler FocusChange;
+        public virtual extern event IIFrameRunTimeEvents_ClickEventHandler Click;
+        public virtual extern event IIFrameRunTimeEvents_DblClickEventHandler DblClick;
+        public virtual extern event IIFrameRunTimeEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event IIFrameRunTimeEvents_ZoomEventHandler Zoom;
+        public virtual extern event IIFrameRunTimeEvents_ActivateEventHandler Activate;
+        public virtual extern event IIFrameRunTimeEvents_DeactivateEventHandler Deactivate;
+        public virtual extern event IIFrameRunTimeEvents_GotFocusEventHandler GotFocus;
+        public virtual extern event IIFrameRunTimeEvents_InitializeEventHandler Initialize;
+        public virtual extern event IIFrameRunTimeEvents_UnLoadEventHandler UnLoad;
+        public virtual extern event IIFrameRunTimeEvents_SaveEventHandler Save;
+        public virtual extern event IIFrameRunTimeEvents_SaveAsEventHandler SaveAs;
+        public virtual extern event IIFrameRunTimeEvents_QueryUnloadEventHandler QueryUnload;
+        public virtual extern event IIFrameRunTimeEvents_PaintEventHandler Paint;
+        public virtual extern event IIFrameRunTimeEvents_PaintBeforeEventHandler PaintBefore;
+        public virtual extern event IIFrameRunTimeEvents_AddFormulaEventHandler AddFormula;
+        public virtual extern event IIFrameRunTimeEvents_RemoveFormulaEventHandler RemoveFormula;
+        public virtual extern event IIFrameRunTimeEvents_CursorMoveEventHandler CursorMove;
+        public virtual extern event IIFrameRunTimeEvents_ChangeStockEventHandler ChangeStock;
+        public virtual extern event IIFrameRunTimeEvents_TableChangeStockEventHandler TableChangeStock;
+        public virtual extern event IIFrameRunTimeEvents_TableClickStockEventHandler TableClickStock;
+        public virtual extern event IIFrameRunTimeEvents_TableSortOkEventHandler TableSortOk;
+        public virtual extern event IIFrameRunTimeEvents_ClickHeaderEventHandler ClickHeader;
+        public virtual extern event IIFrameRunTimeEvents_TableInitedEventHandler TableInited;
+        public virtual extern event IIFrameRunTimeEvents_RefurbishFinishedEventHandler RefurbishFinished;
+        public virtual extern event IIFrameRunTimeEvents_CalcGridMaxMinEventHandler CalcGridMaxMin;
+        public virtual extern event IIFrameRunTimeEvents_CalcDataEventHandler CalcData;
+        public virtual extern event IIFrameRunTimeEvents_CalcDataedEventHandler CalcDataed;
+        public virtual extern event IIFrameRunTimeEvents_StartTarderEventHandler StartTarder;
+        public virtual extern event IIFrameRunTimeEvents_EndTarderEventHandler EndTarder;
     }
 }

@@ -112,6 +112,8 @@ namespace FenroTor
         [global::System.Runtime.InteropServices.DispId(22)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string GetExtStringByIndex(short Index, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Name);
+        public virtual extern event IIDocumentEvents_OnCloseEventHandler OnClose;
+        public virtual extern event IIDocumentEvents_OnLoadEventHandler OnLoad;
     }
     
     /// <summary>
@@ -297,6 +299,20 @@ namespace FenroTor
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(40)]
         public virtual extern void SetTitileIcon([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Path);
+        public virtual extern event IIFormRunTimeEvents_ClickEventHandler Click;
+        public virtual extern event IIFormRunTimeEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event IIFormRunTimeEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event IIFormRunTimeEvents_MouseUpEventHandler MouseUp;
+        public virtual extern event IIFormRunTimeEvents_LoadEventHandler Load;
+        public virtual extern event IIFormRunTimeEvents_UnLoadEventHandler UnLoad;
+        public virtual extern event IIFormRunTimeEvents_InitializeEventHandler Initialize;
+        public virtual extern event IIFormRunTimeEvents_QueryUnloadEventHandler QueryUnload;
+        public virtual extern event IIFormRunTimeEvents_DblClickEventHandler DblClick;
+        public virtual extern event IIFormRunTimeEvents_ActivateEventHandler Activate;
+        public virtual extern event IIFormRunTimeEvents_DeactivateEventHandler Deactivate;
+        public virtual extern event IIFormRunTimeEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event IIFormRunTimeEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event IIFormRunTimeEvents_KeyPressEventHandler KeyPress;
     }
     /// <summary>
     /// Formula runtime wrapper, used inside indicator formulas to read chart data and line

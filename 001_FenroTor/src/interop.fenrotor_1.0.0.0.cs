@@ -59,7 +59,7 @@ namespace FenroTor
         {
             // Runs the finalization teardown now, then SuppressFinalize keeps the garbage
             // collector from running it a second time.
-            Finalize();
+            Teardown();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -198,68 +198,71 @@ namespace FenroTor
         /// <summary>
         //    RequestFormulaイベント を受け取るメソッドを提供するデリゲートの追加および削除を行うメソッド。
         /// </summary>
-        public void add_RequestFormula(FenroTor.IINetWorkEvents_RequestFormulaEventHandler handler)
+        public event FenroTor.IINetWorkEvents_RequestFormulaEventHandler RequestFormula
         {
-            // Locks on the provider itself so add and remove for all events of this interface are
-            // serialized over the shared list and connection point.
-            lock (this)
+            add
             {
-                // A null connection point means either no handler was ever added or the last one
-                // was removed. Init then finds the connection point and creates a fresh sink list.
-                if (m_ConnectionPoint == null)
+                // Locks on the provider itself so add and remove for all events of this interface are
+                // serialized over the shared list and connection point.
+                lock (this)
                 {
-                    Init();
-                }
-                FenroTor.IINetWorkEvents_SinkHelper helper = new FenroTor.IINetWorkEvents_SinkHelper();
-                int cookie = 0;
-                // Each handler gets its own sink and its own connection, so N handlers mean N
-                // Advise calls and the source calls every sink. If Advise throws, the helper is
-                // never added to the list and nothing is left to unadvise.
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                // The delegate is set only after Advise returns. An event raised in that gap
-                // reaches a sink whose delegate is still null, and the event is ignored.
-                helper.m_RequestFormulaDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
-            }
-        }
-
-        public void remove_RequestFormula(FenroTor.IINetWorkEvents_RequestFormulaEventHandler handler)
-        {
-            lock (this)
-            {
-                // The list is null before the first add and after the last remove. Removing a
-                // handler that was never added is then a silent no-op.
-                if (m_aEventSinkHelpers == null)
-                    return;
-
-                int cnt = m_aEventSinkHelpers.Count;
-                for (int i = 0; i < cnt; i++)
-                {
-                    FenroTor.IINetWorkEvents_SinkHelper helper = (FenroTor.IINetWorkEvents_SinkHelper)m_aEventSinkHelpers[i];
-
-                    // Delegate Equals compares target and method, so a new delegate built over the
-                    // same method on the same object matches the one stored at add time.
-                    if ((helper.m_RequestFormulaDelegate != null) && (helper.m_RequestFormulaDelegate.Equals(handler)))
+                    // A null connection point means either no handler was ever added or the last one
+                    // was removed. Init then finds the connection point and creates a fresh sink list.
+                    if (m_ConnectionPoint == null)
                     {
-                        m_aEventSinkHelpers.RemoveAt(i);
-                        // The cookie returned by Advise identifies this sink's connection, so it
-                        // must be passed back here. The helper is already out of the list, so it
-                        // is dropped even if Unadvise throws.
-                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        // cnt is the count before RemoveAt, so cnt <= 1 means the list is now
-                        // empty. The connection point is released and both fields are nulled, and
-                        // the next add calls Init again to look it up afresh.
-                        if (cnt <= 1)
+                        Init();
+                    }
+                    FenroTor.IINetWorkEvents_SinkHelper helper = new FenroTor.IINetWorkEvents_SinkHelper();
+                    int cookie = 0;
+                    // Each handler gets its own sink and its own connection, so N handlers mean N
+                    // Advise calls and the source calls every sink. If Advise throws, the helper is
+                    // never added to the list and nothing is left to unadvise.
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    // The delegate is set only after Advise returns. An event raised in that gap
+                    // reaches a sink whose delegate is still null, and the event is ignored.
+                    helper.m_RequestFormulaDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
+                }
+            }
+
+            remove
+            {
+                lock (this)
+                {
+                    // The list is null before the first add and after the last remove. Removing a
+                    // handler that was never added is then a silent no-op.
+                    if (m_aEventSinkHelpers == null)
+                        return;
+
+                    int cnt = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < cnt; i++)
+                    {
+                        FenroTor.IINetWorkEvents_SinkHelper helper = (FenroTor.IINetWorkEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+                        // Delegate Equals compares target and method, so a new delegate built over the
+                        // same method on the same object matches the one stored at add time.
+                        if ((helper.m_RequestFormulaDelegate != null) && (helper.m_RequestFormulaDelegate.Equals(value)))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            // The cookie returned by Advise identifies this sink's connection, so it
+                            // must be passed back here. The helper is already out of the list, so it
+                            // is dropped even if Unadvise throws.
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            // cnt is the count before RemoveAt, so cnt <= 1 means the list is now
+                            // empty. The connection point is released and both fields are nulled, and
+                            // the next add calls Init again to look it up afresh.
+                            if (cnt <= 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            // Only the first matching sink is removed. A handler added twice needs two
+                            // remove calls, one per connection. Breaking right after RemoveAt also
+                            // keeps the loop from indexing past the shortened list.
+                            break;
                         }
-                        // Only the first matching sink is removed. A handler added twice needs two
-                        // remove calls, one per connection. Breaking right after RemoveAt also
-                        // keeps the loop from indexing past the shortened list.
-                        break;
                     }
                 }
             }
@@ -268,50 +271,53 @@ namespace FenroTor
         /// <summary>
         //    UserLoginイベント を受け取るメソッドを提供するデリゲートの追加および削除を行うメソッド。
         /// </summary>
-        public void add_UserLogin(FenroTor.IINetWorkEvents_UserLoginEventHandler handler)
+        public event FenroTor.IINetWorkEvents_UserLoginEventHandler UserLogin
         {
-            lock (this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
-                }
-                FenroTor.IINetWorkEvents_SinkHelper helper = new FenroTor.IINetWorkEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_UserLoginDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
-            }
-        }
-
-        public void remove_UserLogin(FenroTor.IINetWorkEvents_UserLoginEventHandler handler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers == null)
-                    return;
-
-                int cnt = m_aEventSinkHelpers.Count;
-                for (int i = 0; i < cnt; i++)
-                {
-                    FenroTor.IINetWorkEvents_SinkHelper helper = (FenroTor.IINetWorkEvents_SinkHelper)m_aEventSinkHelpers[i];
-
-                    if ((helper.m_UserLoginDelegate != null) && (helper.m_UserLoginDelegate.Equals(handler)))
+                    if (m_ConnectionPoint == null)
                     {
-                        // cnt is taken before this removal. cnt <= 1 below therefore means the
-                        // list is now empty.
-                        m_aEventSinkHelpers.RemoveAt(i);
-                        // Unadvise with the cookie saved at add time ends only this sink's
-                        // connection.
-                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        if (cnt <= 1)
+                        Init();
+                    }
+                    FenroTor.IINetWorkEvents_SinkHelper helper = new FenroTor.IINetWorkEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_UserLoginDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
+                }
+            }
+
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers == null)
+                        return;
+
+                    int cnt = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < cnt; i++)
+                    {
+                        FenroTor.IINetWorkEvents_SinkHelper helper = (FenroTor.IINetWorkEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+                        if ((helper.m_UserLoginDelegate != null) && (helper.m_UserLoginDelegate.Equals(value)))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            // cnt is taken before this removal. cnt <= 1 below therefore means the
+                            // list is now empty.
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            // Unadvise with the cookie saved at add time ends only this sink's
+                            // connection.
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if (cnt <= 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -320,48 +326,51 @@ namespace FenroTor
         /// <summary>
         //    UserReceiveイベント を受け取るメソッドを提供するデリゲートの追加および削除を行うメソッド。
         /// </summary>
-        public void add_UserReceive(FenroTor.IINetWorkEvents_UserReceiveEventHandler handler)
+        public event FenroTor.IINetWorkEvents_UserReceiveEventHandler UserReceive
         {
-            lock (this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
-                }
-                FenroTor.IINetWorkEvents_SinkHelper helper = new FenroTor.IINetWorkEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_UserReceiveDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
-            }
-        }
-
-        public void remove_UserReceive(FenroTor.IINetWorkEvents_UserReceiveEventHandler handler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers == null)
-                    return;
-
-                int cnt = m_aEventSinkHelpers.Count;
-                for (int i = 0; i < cnt; i++)
-                {
-                    FenroTor.IINetWorkEvents_SinkHelper helper = (FenroTor.IINetWorkEvents_SinkHelper)m_aEventSinkHelpers[i];
-
-                    if ((helper.m_UserReceiveDelegate != null) && (helper.m_UserReceiveDelegate.Equals(handler)))
+                    if (m_ConnectionPoint == null)
                     {
-                        m_aEventSinkHelpers.RemoveAt(i);
-                        // Unadvise with the cookie saved at add time ends only this sink's
-                        // connection.
-                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        if (cnt <= 1)
+                        Init();
+                    }
+                    FenroTor.IINetWorkEvents_SinkHelper helper = new FenroTor.IINetWorkEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_UserReceiveDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
+                }
+            }
+
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers == null)
+                        return;
+
+                    int cnt = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < cnt; i++)
+                    {
+                        FenroTor.IINetWorkEvents_SinkHelper helper = (FenroTor.IINetWorkEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+                        if ((helper.m_UserReceiveDelegate != null) && (helper.m_UserReceiveDelegate.Equals(value)))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            // Unadvise with the cookie saved at add time ends only this sink's
+                            // connection.
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if (cnt <= 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -370,48 +379,51 @@ namespace FenroTor
         /// <summary>
         //    ReceiveTypeイベント を受け取るメソッドを提供するデリゲートの追加および削除を行うメソッド。
         /// </summary>
-        public void add_ReceiveType(FenroTor.IINetWorkEvents_ReceiveTypeEventHandler handler)
+        public event FenroTor.IINetWorkEvents_ReceiveTypeEventHandler ReceiveType
         {
-            lock (this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
-                }
-                FenroTor.IINetWorkEvents_SinkHelper helper = new FenroTor.IINetWorkEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_ReceiveTypeDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
-            }
-        }
-
-        public void remove_ReceiveType(FenroTor.IINetWorkEvents_ReceiveTypeEventHandler handler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers == null)
-                    return;
-
-                int cnt = m_aEventSinkHelpers.Count;
-                for (int i = 0; i < cnt; i++)
-                {
-                    FenroTor.IINetWorkEvents_SinkHelper helper = (FenroTor.IINetWorkEvents_SinkHelper)m_aEventSinkHelpers[i];
-
-                    if ((helper.m_ReceiveTypeDelegate != null) && (helper.m_ReceiveTypeDelegate.Equals(handler)))
+                    if (m_ConnectionPoint == null)
                     {
-                        m_aEventSinkHelpers.RemoveAt(i);
-                        // Unadvise with the cookie saved at add time ends only this sink's
-                        // connection.
-                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        if (cnt <= 1)
+                        Init();
+                    }
+                    FenroTor.IINetWorkEvents_SinkHelper helper = new FenroTor.IINetWorkEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_ReceiveTypeDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
+                }
+            }
+
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers == null)
+                        return;
+
+                    int cnt = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < cnt; i++)
+                    {
+                        FenroTor.IINetWorkEvents_SinkHelper helper = (FenroTor.IINetWorkEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+                        if ((helper.m_ReceiveTypeDelegate != null) && (helper.m_ReceiveTypeDelegate.Equals(value)))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            // Unadvise with the cookie saved at add time ends only this sink's
+                            // connection.
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if (cnt <= 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -428,7 +440,7 @@ namespace FenroTor
         {
             // Runs the finalization teardown now, then SuppressFinalize keeps the garbage
             // collector from running it a second time.
-            Finalize();
+            Teardown();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -523,51 +535,54 @@ namespace FenroTor
         /// <summary>
         //    Commandイベント を受け取るメソッドを提供するデリゲートの追加および削除を行うメソッド。
         /// </summary>
-        public void add_Command(FenroTor.IIMenuEvents_CommandEventHandler handler)
+        public event FenroTor.IIMenuEvents_CommandEventHandler Command
         {
-            lock (this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
-                }
-                FenroTor.IIMenuEvents_SinkHelper helper = new FenroTor.IIMenuEvents_SinkHelper();
-                int cookie = 0;
-                // Each handler gets its own connection. The helper is listed only if Advise
-                // succeeds.
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_CommandDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
-            }
-        }
-
-        public void remove_Command(FenroTor.IIMenuEvents_CommandEventHandler handler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers == null)
-                    return;
-
-                int cnt = m_aEventSinkHelpers.Count;
-                for (int i = 0; i < cnt; i++)
-                {
-                    FenroTor.IIMenuEvents_SinkHelper helper = (FenroTor.IIMenuEvents_SinkHelper)m_aEventSinkHelpers[i];
-
-                    // Delegate Equals matches on target and method, not on instance identity.
-                    if ((helper.m_CommandDelegate != null) && (helper.m_CommandDelegate.Equals(handler)))
+                    if (m_ConnectionPoint == null)
                     {
-                        m_aEventSinkHelpers.RemoveAt(i);
-                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        // cnt counts the removed sink too, so cnt <= 1 means none remain. The
-                        // connection point is then released, and the next add calls Init again.
-                        if (cnt <= 1)
+                        Init();
+                    }
+                    FenroTor.IIMenuEvents_SinkHelper helper = new FenroTor.IIMenuEvents_SinkHelper();
+                    int cookie = 0;
+                    // Each handler gets its own connection. The helper is listed only if Advise
+                    // succeeds.
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_CommandDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
+                }
+            }
+
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers == null)
+                        return;
+
+                    int cnt = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < cnt; i++)
+                    {
+                        FenroTor.IIMenuEvents_SinkHelper helper = (FenroTor.IIMenuEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+                        // Delegate Equals matches on target and method, not on instance identity.
+                        if ((helper.m_CommandDelegate != null) && (helper.m_CommandDelegate.Equals(value)))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            // cnt counts the removed sink too, so cnt <= 1 means none remain. The
+                            // connection point is then released, and the next add calls Init again.
+                            if (cnt <= 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -576,48 +591,51 @@ namespace FenroTor
         /// <summary>
         //    Showイベント を受け取るメソッドを提供するデリゲートの追加および削除を行うメソッド。
         /// </summary>
-        public void add_Show(FenroTor.IIMenuEvents_ShowEventHandler handler)
+        public event FenroTor.IIMenuEvents_ShowEventHandler Show
         {
-            lock (this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
-                }
-                FenroTor.IIMenuEvents_SinkHelper helper = new FenroTor.IIMenuEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_ShowDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
-            }
-        }
-
-        public void remove_Show(FenroTor.IIMenuEvents_ShowEventHandler handler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers == null)
-                    return;
-
-                int cnt = m_aEventSinkHelpers.Count;
-                for (int i = 0; i < cnt; i++)
-                {
-                    FenroTor.IIMenuEvents_SinkHelper helper = (FenroTor.IIMenuEvents_SinkHelper)m_aEventSinkHelpers[i];
-
-                    if ((helper.m_ShowDelegate != null) && (helper.m_ShowDelegate.Equals(handler)))
+                    if (m_ConnectionPoint == null)
                     {
-                        m_aEventSinkHelpers.RemoveAt(i);
-                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        // cnt counts the removed sink too, so cnt <= 1 means none remain. The
-                        // connection point is released and the next add reinitializes.
-                        if (cnt <= 1)
+                        Init();
+                    }
+                    FenroTor.IIMenuEvents_SinkHelper helper = new FenroTor.IIMenuEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_ShowDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
+                }
+            }
+
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers == null)
+                        return;
+
+                    int cnt = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < cnt; i++)
+                    {
+                        FenroTor.IIMenuEvents_SinkHelper helper = (FenroTor.IIMenuEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+                        if ((helper.m_ShowDelegate != null) && (helper.m_ShowDelegate.Equals(value)))
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            // cnt counts the removed sink too, so cnt <= 1 means none remain. The
+                            // connection point is released and the next add reinitializes.
+                            if (cnt <= 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -634,7 +652,7 @@ namespace FenroTor
         {
             // Runs the finalization teardown now, then SuppressFinalize keeps the garbage
             // collector from running it a second time.
-            Finalize();
+            Teardown();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -699,7 +717,7 @@ namespace FenroTor
         {
             // Runs the finalization teardown now, then SuppressFinalize keeps the garbage
             // collector from running it a second time.
-            Finalize();
+            Teardown();
             System.GC.SuppressFinalize(this);
         }
     }
