@@ -27,5 +27,7 @@ namespace FenroTor
         void CheckMenuItem(short Command, short Check);
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(5)]
         short GetMenuState(short Command);
+        [DispId(6)]
+        short Count { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(6)] set; }
     }
 }

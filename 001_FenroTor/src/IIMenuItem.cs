@@ -32,5 +32,7 @@ namespace FenroTor
         short Create();
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         short GetMenuState(short Command);
+        [DispId(8)]
+        short Count { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(8)] get; }
     }
 }

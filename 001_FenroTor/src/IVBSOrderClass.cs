@@ -180,5 +180,23 @@ namespace FenroTor
         public virtual extern event IIVBSOrderEvents_OrderStatusExEventHandler OrderStatusEx;
         public virtual extern event IIVBSOrderEvents_OrderStatusEx2EventHandler OrderStatusEx2;
         public virtual extern event IIVBSOrderEvents_ModifyPasswordNotifyEventHandler ModifyPasswordNotify;
+        [DispId(45)]
+        public virtual extern int Holding { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(45)] get; }
+        [DispId(46)]
+        public virtual extern int OrderNum { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(46)] get; }
+        [DispId(47)]
+        public virtual extern short OrderNum2 { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(47)] get; }
+        [DispId(48)]
+        public virtual extern int TradeCount { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(48)] get; }
+        [DispId(49)]
+        public virtual extern short HedgeFlagType { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(49)] get; }
+        [DispId(50)]
+        public virtual extern short IBACCount { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(50)] get; }
+        [DispId(51)]
+        public virtual extern short CTPAcCount { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(51)] get; }
+        [DispId(52)]
+        public virtual extern short OrderQueue { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(52)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(52)] set; }
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(53), SpecialName]
+        public virtual extern int get_Holding2([MarshalAs(UnmanagedType.BStr)] string Account);
     }
 }

@@ -1633,7 +1633,7 @@ namespace FenroTor.Net
 
                 // Only these three currencies are accepted for bank-to-account transfers;
                 // FutureToBank performs no such check.
-                if (moneyType != Enum_CYVODEX_Currency.InversRMB && moneyType != Enum_CYVODEX_Currency.USDollar && moneyType != Enum_CYVODEX_Currency.HKDollar)
+                if (moneyType != Enum_CYVODEX_Currency.RMB && moneyType != Enum_CYVODEX_Currency.USDollar && moneyType != Enum_CYVODEX_Currency.HKDollar)
                     return Enum_FunctionResultState.ParameterError;
 
                 accountId = accountId.Trim();

@@ -13,6 +13,16 @@ namespace FenroTor.Net
         /// <summary>
         /// IB品种
         /// </summary>
-        IB
+        IB,
+
+        /// <summary>
+        /// 期权
+        /// </summary>
+        Option,
+
+        /// <summary>
+        /// 期货
+        /// </summary>
+        Future
     }
 }

@@ -38,6 +38,11 @@ namespace FenroTor.Net
         /// <summary>
         /// 文件未找到
         /// </summary>
-        FileNotFound
+        FileNotFound,
+
+        /// <summary>
+        /// 未知错误
+        /// </summary>
+        Unknown
     }
 }
