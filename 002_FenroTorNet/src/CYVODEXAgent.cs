@@ -25,6 +25,22 @@ namespace FenroTor.Net
         {
         }
 
+        /// <summary>
+        /// Wraps the terminal's object and hooks its events to this wrapper's handlers.
+        /// </summary>
+        public CYVODEXAgent(IAgentControl cyvodexObj)
+        {
+            if (cyvodexObj == null)
+            {
+                throw new ArgumentNullException("参数不能为Null");
+            }
+
+            ClearLastError();
+            cyvodexObject = cyvodexObj;
+            cyvodexObject.Click += cyvodexObject_Click;
+            cyvodexObject.DbClick += cyvodexObject_DbClick;
+        }
+
         #endregion
 
         #region - 属性 -

@@ -12,12 +12,64 @@ namespace FenroTor.Net
         private IFrameRunTime cyvodexObject = null;
 
         /// <summary>
-        /// The constructor is private and is the only one declared, so instances can only be made
-        /// from inside this class.
+        /// The parameterless constructor is private, so a frame is only made around a terminal
+        /// object, through the public constructor.
         /// </summary>
         private CYVODEXFrame()
         {
 
+        }
+
+        /// <summary>
+        /// Wraps the terminal's object and hooks its events to this wrapper's handlers.
+        /// </summary>
+        public CYVODEXFrame(IFrameRunTime cyvodexObj)
+        {
+            if (cyvodexObj == null)
+            {
+                throw new ArgumentNullException("参数不能为Null");
+            }
+
+            ClearLastError();
+            cyvodexObject = cyvodexObj;
+            cyvodexObject.CalcDataed += cyvodexObject_CalcDataed;
+            cyvodexObject.CalcData += cyvodexObject_CalcData;
+            cyvodexObject.CalcGridMaxMin += cyvodexObject_CalcGridMaxMin;
+            cyvodexObject.RefurbishFinished += cyvodexObject_RefurbishFinished;
+            cyvodexObject.TableInited += cyvodexObject_TableInited;
+            cyvodexObject.ClickHeader += cyvodexObject_ClickHeader;
+            cyvodexObject.TableSortOk += cyvodexObject_TableSortOk;
+            cyvodexObject.TableClickStock += cyvodexObject_TableClickStock;
+            cyvodexObject.TableChangeStock += cyvodexObject_TableChangeStock;
+            cyvodexObject.ChangeStock += cyvodexObject_ChangeStock;
+            cyvodexObject.CursorMove += cyvodexObject_CursorMove;
+            cyvodexObject.RemoveFormula += cyvodexObject_RemoveFormula;
+            cyvodexObject.AddFormula += cyvodexObject_AddFormula;
+            cyvodexObject.MouseMove += cyvodexObject_MouseMove;
+            cyvodexObject.MouseUp += cyvodexObject_MouseUp;
+            cyvodexObject.MouseDown += cyvodexObject_MouseDown;
+            cyvodexObject.KeyPress += cyvodexObject_KeyPress;
+            cyvodexObject.KeyUp += cyvodexObject_KeyUp;
+            cyvodexObject.KeyDown += cyvodexObject_KeyDown;
+            cyvodexObject.PaintBefore += cyvodexObject_PaintBefore;
+            cyvodexObject.QueryUnload += cyvodexObject_QueryUnload;
+            cyvodexObject.SPLITERCHANGE += OnSpliterChange;
+            cyvodexObject.Load += OnLoad;
+            cyvodexObject.Close += OnClose;
+            cyvodexObject.FocusChange += OnFocusChange;
+            cyvodexObject.Zoom += OnZoom;
+            cyvodexObject.Activate += OnActivate;
+            cyvodexObject.Deactivate += OnDeactivate;
+            cyvodexObject.GotFocus += OnGotFocus;
+            cyvodexObject.Initialize += OnInitialize;
+            cyvodexObject.UnLoad += OnUnLoad;
+            cyvodexObject.Save += OnSave;
+            cyvodexObject.SaveAs += OnSaveAs;
+            cyvodexObject.Paint += OnPaint;
+            cyvodexObject.Click += OnClick;
+            cyvodexObject.DblClick += OnDblClick;
+            cyvodexObject.StartTarder += OnStartTarder;
+            cyvodexObject.EndTarder += OnEndTarder;
         }
 
         /// <summary>

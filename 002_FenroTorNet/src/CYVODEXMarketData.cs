@@ -125,12 +125,33 @@ namespace FenroTor.Net
         }
 
         /// <summary>
-        /// The constructor is private and nothing in this class assigns cyvodexObject, so instances and
-        /// the wrapped object must be supplied from outside this class, for example through
-        /// reflection.
+        /// The parameterless constructor is private, so an instance is only made around a terminal
+        /// object, through the public constructor.
         /// </summary>
         private CYVODEXMarketData()
         {
+        }
+
+        /// <summary>
+        /// Wraps the terminal's object and hooks its events to this wrapper's handlers.
+        /// </summary>
+        public CYVODEXMarketData(MarketBuffer cyvodexObj)
+        {
+            if (cyvodexObj == null)
+            {
+                throw new ArgumentNullException("参数不能为Null");
+            }
+
+            ClearLastError();
+            cyvodexObject = cyvodexObj;
+            cyvodexObject.StkDataOK += cyvodexMarketData_StkDataOK;
+            cyvodexObject.StockAlarm += cyvodexMarketData_StockAlarm;
+            cyvodexObject.ReportNotify += cyvodexMarketData_ReportNotify;
+            cyvodexObject.AlarmPleaceOrder += cyvodexMarketData_AlarmPleaceOrder;
+            cyvodexObject.StartReceive += OnStartReceive;
+            cyvodexObject.StopReceive += OnStopReceive;
+            cyvodexObject.AlarmStart += OnAlarmStart;
+            cyvodexObject.AlarmStop += OnAlarmStop;
         }
 
         /// <summary>
@@ -626,10 +647,6 @@ namespace FenroTor.Net
         /// 开始请求行情数据
         /// </summary>
         public event EventHandler StartReceive;
-        /// <summary>
-        /// Nothing in this class calls this raiser, OnStopReceive, OnAlarmStart or OnAlarmStop, so
-        /// those events fire only if code outside this class invokes these methods.
-        /// </summary>
         private void OnStartReceive()
         {
             EventHandler handler = StartReceive;

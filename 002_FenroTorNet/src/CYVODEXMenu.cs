@@ -10,14 +10,29 @@ namespace FenroTor.Net
     {
         /// <summary>
         /// Wraps the terminal's main menu. Failures follow the same LastError-and-sentinel pattern
-        /// as CYVODEXMarketData. The private constructor means the wrapped object is supplied from
-        /// outside.
+        /// as CYVODEXMarketData.
         /// </summary>
         private IMenu cyvodexObject;
         public string LastError { get; private set; }
 
         private CYVODEXMenu()
         {
+        }
+
+        /// <summary>
+        /// Wraps the terminal's object and hooks its events to this wrapper's handlers.
+        /// </summary>
+        public CYVODEXMenu(IMenu cyvodexObj)
+        {
+            if (cyvodexObj == null)
+            {
+                throw new ArgumentNullException("参数不能为Null");
+            }
+
+            ClearLastError();
+            cyvodexObject = cyvodexObj;
+            cyvodexObject.Command += cyvodexObject_Command;
+            cyvodexObject.Show += OnShow;
         }
 
         /// <summary>
@@ -164,10 +179,6 @@ namespace FenroTor.Net
         /// 显示前触发
         /// </summary>
         public event EventHandler Show;
-        /// <summary>
-        /// Nothing in this class calls this raiser, so Show fires only if code outside this class
-        /// invokes it.
-        /// </summary>
         private void OnShow()
         {
             EventHandler handler = Show;

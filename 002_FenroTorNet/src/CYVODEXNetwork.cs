@@ -25,6 +25,24 @@ namespace FenroTor.Net
         {
         }
 
+        /// <summary>
+        /// Wraps the terminal's object and hooks its events to this wrapper's handlers.
+        /// </summary>
+        public CYVODEXNetwork(INetWork cyvodexObj)
+        {
+            if (cyvodexObj == null)
+            {
+                throw new ArgumentNullException("参数不能为Null");
+            }
+
+            ClearLastError();
+            cyvodexObject = cyvodexObj;
+            cyvodexObject.ReceiveType += cyvodexObject_ReceiveType;
+            cyvodexObject.UserReceive += cyvodexObject_UserReceive;
+            cyvodexObject.UserLogin += cyvodexObject_UserLogin;
+            cyvodexObject.RequestFormula += cyvodexObject_RequestFormula;
+        }
+
         #endregion
 
         #region - 属性 -

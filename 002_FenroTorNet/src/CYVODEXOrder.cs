@@ -8,8 +8,7 @@ namespace FenroTor.Net
     public sealed class CYVODEXOrder
     {
         /// <summary>
-        /// The component instance is created and its events hooked elsewhere; the constructor is
-        /// private and never sets this field.
+        /// Set, and its events hooked, by the public constructor.
         /// </summary>
         private FenroTor.IVBSOrder cyvodexObject;
 
@@ -19,6 +18,24 @@ namespace FenroTor.Net
         private CYVODEXOrder()
         {
 
+        }
+
+        /// <summary>
+        /// Wraps the terminal's object and hooks its events to this wrapper's handlers.
+        /// </summary>
+        public CYVODEXOrder(IVBSOrder cyvodexObj)
+        {
+            if (cyvodexObj == null)
+            {
+                throw new ArgumentNullException("参数不能为Null");
+            }
+
+            ClearLastError();
+            cyvodexObject = cyvodexObj;
+            cyvodexObject.PleaceOrder += cyvodexObject_PleaceOrder;
+            cyvodexObject.OrderStatusEx2 += cyvodexObject_OrderStatusEx2;
+            cyvodexObject.ModifyPasswordNotify += cyvodexObject_ModifyPasswordNotify;
+            cyvodexObject.UpdateHolding += OnUpdateHolding;
         }
 
         /// <summary>
@@ -1813,8 +1830,7 @@ namespace FenroTor.Net
         public event EventHandler UpdateHolding;
 
         /// <summary>
-        /// Raises UpdateHolding with empty args; nothing in this class calls it, so the event fires
-        /// only if the method is invoked from elsewhere.
+        /// Raises UpdateHolding with empty args.
         /// </summary>
         private void OnUpdateHolding()
         {
