@@ -1241,7 +1241,7 @@ namespace FenroTor.Net
         {
             try
             {
-                object cyvodexObj = cyvodexObject.GetListFont();
+                object cyvodexObj = cyvodexObject.GetMarketInfo();
                 // The returned object must implement IMarketInfo, otherwise the cast throws and
                 // null is returned.
                 return (new CYVODEXMarket((IMarketInfo)cyvodexObj));
