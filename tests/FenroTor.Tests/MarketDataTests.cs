@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using FenroTor;
 using FenroTor.Net;
 using FenroTor.Stubs;
@@ -110,7 +109,7 @@ namespace FenroTor.Tests
                 marketData.StartAlarmRun()
             };
             string failure = marketData.LastError;
-            CYVODEXMinuteData missing = marketData.GetMinuteData("600000", "SH");
+            CYVODEXReportData missing = marketData.GetReportData("000001", "SZ");
 
             Assert.Equal(new object[] { -1, Enum_FunctionResultState.CatchedError, Enum_FunctionResultState.CatchedError }, results);
             Assert.Equal("boom", failure);
