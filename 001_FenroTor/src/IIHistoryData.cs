@@ -115,17 +115,9 @@ namespace FenroTor
         void set_BIDVOL(int Index, int p1);
         [DispId(23)]
         int Count { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(23)] get; }
-        [DispId(24)]
-        float[] ASKPRICE { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(24)] get; }
-        [DispId(25)]
-        int[] ASKVOL { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(25)] get; }
-        [DispId(26)]
-        float[] BIDPRICE { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(26)] get; }
-        [DispId(27)]
-        int[] BIDVOL { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(27)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(28), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(24), SpecialName]
         float get_Open(int Index);
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(28), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(24), SpecialName]
         void set_Open(int Index, float p1);
     }
 }

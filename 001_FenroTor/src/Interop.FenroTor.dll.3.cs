@@ -196,17 +196,9 @@ namespace FenroTor
 		public virtual extern void set_BIDVOL(int Index, int p1);
 		[DispId(23)]
 		public virtual extern int Count { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(23)] get; }
-		[DispId(24)]
-		public virtual extern float[] ASKPRICE { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(24)] get; }
-		[DispId(25)]
-		public virtual extern int[] ASKVOL { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(25)] get; }
-		[DispId(26)]
-		public virtual extern float[] BIDPRICE { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(26)] get; }
-		[DispId(27)]
-		public virtual extern int[] BIDVOL { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(27)] get; }
-		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(28), SpecialName]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(24), SpecialName]
 		public virtual extern float get_Open(int Index);
-		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(28), SpecialName]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(24), SpecialName]
 		public virtual extern void set_Open(int Index, float p1);
 	}
 	/// <summary>

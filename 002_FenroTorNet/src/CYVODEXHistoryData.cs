@@ -668,9 +668,9 @@ namespace FenroTor.Net {
 			        LastError = "索引超出范围";
 	        		return -1.0F;
 	        	}
-	        	// Ask and bid fields are reached through indexed COM properties rather than
-	        	// get_/set_ methods, and the same index bounds apply.
-	        	return cyvodexObject.ASKPRICE[ index ];
+	        	// Ask and bid fields are indexed COM properties too, reached through their get_/set_
+	        	// methods, and the same index bounds apply.
+	        	return cyvodexObject.get_ASKPRICE( index );
         	}
         	catch ( Exception ex ) {
 		        LastError = ex.Message;
@@ -695,9 +695,8 @@ namespace FenroTor.Net {
 	        		return Enum_FunctionResultState.ParameterError ;
 	        	}
 
-	        	// Assigning through the indexed property calls the COM setter with index and
-	        	// value.
-	        	cyvodexObject.ASKPRICE[ index ] = value ;
+	        	// The indexed property's COM setter takes the index and the value.
+	        	cyvodexObject.set_ASKPRICE( index , value );
 	        	return Enum_FunctionResultState.NoError;
         	}
         	catch ( Exception ex ) {
@@ -717,7 +716,7 @@ namespace FenroTor.Net {
 			        LastError = "索引超出范围";
 	        		return -1;
 	        	}
-	        	return cyvodexObject.ASKVOL[ index ] ;
+	        	return cyvodexObject.get_ASKVOL( index );
         	}
         	catch ( Exception ex ) {
 		        LastError = ex.Message;
@@ -742,7 +741,7 @@ namespace FenroTor.Net {
 	        		return Enum_FunctionResultState.ParameterError ;
 	        	}
 
-	        	cyvodexObject.ASKVOL[ index ] = value;
+	        	cyvodexObject.set_ASKVOL( index , value );
 	        	return Enum_FunctionResultState.NoError;
         	}
         	catch ( Exception ex ) {
@@ -762,7 +761,7 @@ namespace FenroTor.Net {
 			        LastError = "索引超出范围";
 	        		return -1.0F;
 	        	}
-	        	return cyvodexObject.BIDPRICE[ index ] ;
+	        	return cyvodexObject.get_BIDPRICE( index );
         	}
         	catch ( Exception ex ) {
 		        LastError = ex.Message;
@@ -787,7 +786,7 @@ namespace FenroTor.Net {
 	        		return Enum_FunctionResultState.ParameterError ;
 	        	}
 
-	        	cyvodexObject.BIDPRICE[ index ] = value ;
+	        	cyvodexObject.set_BIDPRICE( index , value );
 	        	return Enum_FunctionResultState.NoError;
         	}
         	catch ( Exception ex ) {
@@ -807,7 +806,7 @@ namespace FenroTor.Net {
 			        LastError = "索引超出范围";
 	        		return -1;
 	        	}
-	        	return cyvodexObject.BIDVOL[ index ] ;
+	        	return cyvodexObject.get_BIDVOL( index );
         	}
         	catch ( Exception ex ) {
 		        LastError = ex.Message;
@@ -832,7 +831,7 @@ namespace FenroTor.Net {
 	        		return Enum_FunctionResultState.ParameterError ;
 	        	}
 
-	        	cyvodexObject.BIDVOL[ index ] = value ;
+	        	cyvodexObject.set_BIDVOL( index , value );
 	        	return Enum_FunctionResultState.NoError;
         	}
         	catch ( Exception ex ) {

@@ -131,6 +131,24 @@ namespace FenroTor.Tests
         }
 
         [Fact]
+        public void HistoryAskAndBidGoThroughTheTerminalsIndexedAccessors()
+        {
+            MarketBuffer terminal = TerminalObject.Create<MarketBuffer>();
+            IHistoryData bars = TerminalObject.Create<IHistoryData>();
+            TerminalObject.Of(bars).Set("Count", 2);
+            TerminalObject.Of(bars).On("get_BIDVOL", args => (int)args[0] == 1 ? 300 : 0);
+            TerminalObject.Of(terminal).On("GetHistoryData", args => bars);
+            CYVODEXHistoryData history = new CYVODEXMarketData(terminal).GetHistoryData("600000", "SH", Enum_CYVODEX_Cycle.Day);
+
+            int bidVolume = history.GetBidVolume(1);
+            Enum_FunctionResultState set = history.SetAskPrice(1, 10.5f);
+
+            Assert.Equal(300, bidVolume);
+            Assert.Equal(Enum_FunctionResultState.NoError, set);
+            Assert.Equal(new object[] { 1, 10.5f }, TerminalObject.Of(bars).Calls.Find(c => c.Name == "set_ASKPRICE").Args);
+        }
+
+        [Fact]
         public void HistoryRefusesIndexesOutsideCountZeroValuesAndBlankCodes()
         {
             MarketBuffer terminal = TerminalObject.Create<MarketBuffer>();
