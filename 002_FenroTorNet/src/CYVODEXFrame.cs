@@ -527,9 +527,13 @@ namespace FenroTor.Net
             // the component that raised the notification.
             e.MaxValue = (double)maxVal;
             e.MinValue = (double)minVal;
-            // The boxed result object is handed to the event args as received.
+            // The boxed result object is handed to the event args as received, and what the
+            // handlers leave in the args goes back to the terminal.
             e.CancelObject = result;
             OnCalcGridMaxMin(e);
+            maxVal = e.MaxValue;
+            minVal = e.MinValue;
+            result = e.CancelObject;
         }
 
         private void cyvodexObject_RefurbishFinished(object table)
@@ -572,6 +576,7 @@ namespace FenroTor.Net
             e.Market = market;
             e.CancleObject = result;
             OnTableClickStock(e);
+            result = e.CancleObject;
         }
 
         private void cyvodexObject_TableChangeStock(object grid, string code, string market, ref object result)
@@ -582,6 +587,7 @@ namespace FenroTor.Net
             e.Market = market;
             e.CancleObject = result;
             OnTableChangeStock(e);
+            result = e.CancleObject;
         }
 
         private void cyvodexObject_ChangeStock(object grid, string code, string market, ref object result)
@@ -592,6 +598,7 @@ namespace FenroTor.Net
             e.Market = market;
             e.CancleObject = result;
             OnChangeStock(e);
+            result = e.CancleObject;
         }
 
         private void cyvodexObject_CursorMove(object grid, int index, int x, int y)
@@ -613,6 +620,7 @@ namespace FenroTor.Net
             e.FormulaName = formulaName;
             e.CancelObject = result;
             OnRemoveFormula(e);
+            result = e.CancelObject;
         }
 
         private void cyvodexObject_AddFormula(object grid, string formulaName, ref object result)
@@ -622,6 +630,7 @@ namespace FenroTor.Net
             e.FormulaName = formulaName;
             e.CancelObject = result;
             OnAddFormula(e);
+            result = e.CancelObject;
         }
 
         private void cyvodexObject_MouseMove(short button, short shift, int x, int y)
@@ -659,9 +668,10 @@ namespace FenroTor.Net
         private void cyvodexObject_KeyPress(ref short keyAscii)
         {
             var e = new CYVODEX_KeyEventArgs();
-            // The key code is copied into the event args by value.
+            // The key code is copied into the event args, and the handlers' value is copied back.
             e.KeyAscii = keyAscii;
             OnKeyPress(e);
+            keyAscii = e.KeyAscii;
         }
 
         private void cyvodexObject_KeyUp(ref short keyCode, short shift)
@@ -670,6 +680,7 @@ namespace FenroTor.Net
             e.KeyCode = keyCode;
             e.Shift = shift;
             OnKeyUp(e);
+            keyCode = e.KeyCode;
         }
 
         private void cyvodexObject_KeyDown(ref short keyCode, short shift)
@@ -678,15 +689,17 @@ namespace FenroTor.Net
             e.KeyCode = keyCode;
             e.Shift = shift;
             OnKeyDown(e);
+            keyCode = e.KeyCode;
         }
 
         private void cyvodexObject_PaintBefore(ref object cancel)
         {
-            // The cancel object is passed to handlers as received, for both PaintBefore and
-            // QueryUnload.
+            // The cancel object is passed to handlers as received, and written back after them,
+            // for both PaintBefore and QueryUnload.
             var e = new CYVODEX_CancelEventArgs();
             e.CancelObject = cancel;
             OnPaintBefore(e);
+            cancel = e.CancelObject;
         }
 
         private void cyvodexObject_QueryUnload(ref object cancel)
@@ -694,6 +707,7 @@ namespace FenroTor.Net
             var e = new CYVODEX_CancelEventArgs();
             e.CancelObject = cancel;
             OnQueryUnload(e);
+            cancel = e.CancelObject;
         }
 
         public event EventHandler SpliterChange;

@@ -1750,11 +1750,12 @@ namespace FenroTor.Net
             e.OrderAction = (Enum_CYVODEX_OrderBuySellDirection)action;
             e.Price = price;
             e.Volume = vol;
-            // The COM handler receives result by reference, but only its current value is copied
-            // into the event args; the shown code never writes anything back into result.
+            // The COM handler receives result by reference: its value goes into the event args,
+            // and what the handlers leave there is written back.
             e.CancelObject = result;
 
             this.OnPleaceOrder(e);
+            result = e.CancelObject;
         }
 
         /// <summary>

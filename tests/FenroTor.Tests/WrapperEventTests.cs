@@ -32,6 +32,26 @@ namespace FenroTor.Tests
         }
 
         [Fact]
+        public void FrameAndOrderHandTheHandlersValuesBackToTheTerminal()
+        {
+            IFrameRunTime frameTerminal = TerminalObject.Create<IFrameRunTime>();
+            IVBSOrder orderTerminal = TerminalObject.Create<IVBSOrder>();
+            CYVODEXFrame frame = new CYVODEXFrame(frameTerminal);
+            CYVODEXOrder order = new CYVODEXOrder(orderTerminal);
+            frame.CalcGridMaxMin += (sender, e) => { e.MaxValue = e.MaxValue * 2; e.CancelObject = true; };
+            frame.KeyPress += (sender, e) => e.KeyAscii = 0;
+            order.PleaceOrder += (sender, e) => e.CancelObject = e.Volume > 100;
+
+            object[] maxMin = TerminalObject.Of(frameTerminal).Raise("CalcGridMaxMin", TerminalObject.Create<IGridRunTime>(), 10.0, 1.0, null);
+            object[] key = TerminalObject.Of(frameTerminal).Raise("KeyPress", (short)65);
+            object[] placed = TerminalObject.Of(orderTerminal).Raise("PleaceOrder", (short)0, "600000", "SH", (short)0, (short)0, 10f, 300, null);
+
+            Assert.Equal(new object[] { 20.0, 1.0, true }, new[] { maxMin[1], maxMin[2], maxMin[3] });
+            Assert.Equal((short)0, key[0]);
+            Assert.Equal(true, placed[7]);
+        }
+
+        [Fact]
         public void MarketDataReRaisesSnapshotsDataTypesAndAlarmState()
         {
             MarketBuffer terminal = TerminalObject.Create<MarketBuffer>();
