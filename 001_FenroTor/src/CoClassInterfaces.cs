@@ -38,7 +38,8 @@ namespace FenroTor
     [ComImport, Guid("C62D228C-4826-4FBD-B604-F078239A7C12"), CoClass(typeof(IFunctionClass))]
     public interface IFunction : IIFunction, IIFunctionEvents_Event {}
 
-    [ComImport, Guid("B6C1D0AD-9ED4-4C03-8043-5DB244EDA7CD")]
+    // Read by late binding, as its dispatch interface: IDispatch's own IID.
+    [ComImport, Guid("00020400-0000-0000-C000-000000000046")]
     public interface IGridFont : IIGridFont, IIGridFontEvents_Event {}
 
     [ComImport, Guid("43A64BE1-C03B-41CC-A6CE-779412356414"), CoClass(typeof(IGridRunTimeClass))]
@@ -59,7 +60,8 @@ namespace FenroTor
     [ComImport, Guid("025FA19A-31FA-4257-9B05-03AAEBB467ED"), CoClass(typeof(INetWorkClass))]
     public interface INetWork : IINetWork, IINetWorkEvents_Event {}
 
-    [ComImport, Guid("8E199102-8251-4A62-A179-C18BFCE7E818")]
+    // Read by late binding, as its dispatch interface: IDispatch's own IID.
+    [ComImport, Guid("00020400-0000-0000-C000-000000000046")]
     public interface IReportData : IIReportData, IIReportDataEvents_Event {}
 
     [ComImport, Guid("CA3843AC-6D80-425D-BFD8-D190B81F97AD"), CoClass(typeof(ITableClass))]

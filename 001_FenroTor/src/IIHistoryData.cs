@@ -113,11 +113,11 @@ namespace FenroTor
         int get_BIDVOL(int Index);
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x16)]
         void set_BIDVOL(int Index, int p1);
-        [DispId(23)]
-        int Count { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(23)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(24), SpecialName]
+        // Added after the imported type library: a member without a DispId is asked of the terminal's object by name.
+        int Count { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(6), SpecialName]
         float get_Open(int Index);
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(24), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(6), SpecialName]
         void set_Open(int Index, float p1);
     }
 }

@@ -89,35 +89,23 @@ namespace FenroTor
         /// </summary>
         [SpecialName, DispId(0x1c), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         int get_OpenSeconds(DateTime Time);
-        [DispId(29)]
-        string Name { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(29)] get; }
-        [DispId(30)]
-        string ID { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(30)] get; }
-        [DispId(31)]
-        string IndexCode { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(31)] get; }
-        [DispId(32)]
-        short PYSupport { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(32)] get; }
-        [DispId(33)]
-        short TimeZone { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(33)] get; }
-        [DispId(34)]
-        short RotativeBargain { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(34)] get; }
-        [DispId(35)]
-        short BigVolume { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(35)] get; }
-        [DispId(36)]
-        short TypeGroupCount { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(36)] get; }
-        [DispId(37)]
-        short GarbageCodeCount { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(37)] get; }
-        [DispId(38)]
-        DateTime OpenTime { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(38)] get; }
-        [DispId(39)]
-        DateTime CloseTime { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(39)] get; }
-        [DispId(40)]
-        int TradeSeconds { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(40)] get; }
-        [DispId(41)]
-        short TimeSectCount { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(41)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(42), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
+        // Added after the imported type library: a member without a DispId is asked of the terminal's object by name.
+        string Name { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)] get; }
+        string ID { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)] get; }
+        string IndexCode { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)] get; }
+        short PYSupport { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)] get; }
+        short TimeZone { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)] get; }
+        short RotativeBargain { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)] get; }
+        short BigVolume { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)] get; }
+        short TypeGroupCount { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)] get; }
+        short GarbageCodeCount { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)] get; }
+        DateTime OpenTime { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)] get; }
+        DateTime CloseTime { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)] get; }
+        int TradeSeconds { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)] get; }
+        short TimeSectCount { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(14), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
         string get_TypeGroupName(short Index);
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(42), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(14), SpecialName]
         void set_TypeGroupName(short Index, [MarshalAs(UnmanagedType.BStr)] string p1);
     }
 }

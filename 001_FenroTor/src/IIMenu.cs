@@ -27,7 +27,7 @@ namespace FenroTor
         void CheckMenuItem(short Command, short Check);
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(5)]
         short GetMenuState(short Command);
-        [DispId(6)]
-        short Count { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(6)] set; }
+        // Added after the imported type library: a member without a DispId is asked of the terminal's object by name.
+        short Count { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)] get; [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)] set; }
     }
 }

@@ -32,7 +32,7 @@ namespace FenroTor
         short Create();
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         short GetMenuState(short Command);
-        [DispId(8)]
-        short Count { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(8)] get; }
+        // Added after the imported type library: a member without a DispId is asked of the terminal's object by name.
+        short Count { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)] get; }
     }
 }

@@ -27,7 +27,7 @@ namespace FenroTor
         public virtual extern short GetMenuState(short Command);
         public virtual extern event IIMenuEvents_CommandEventHandler Command;
         public virtual extern event IIMenuEvents_ShowEventHandler Show;
-        [DispId(6)]
-        public virtual extern short Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)] set; }
+        // Added after the imported type library: a member without a DispId is asked of the terminal's object by name.
+        public virtual extern short Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
     }
 }

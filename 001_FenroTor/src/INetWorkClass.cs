@@ -43,11 +43,9 @@ namespace FenroTor
         public virtual extern event IINetWorkEvents_UserLoginEventHandler UserLogin;
         public virtual extern event IINetWorkEvents_UserReceiveEventHandler UserReceive;
         public virtual extern event IINetWorkEvents_ReceiveTypeEventHandler ReceiveType;
-        [DispId(13)]
-        public virtual extern short UserCount { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(13)] get; }
-        [DispId(14)]
-        public virtual extern int Port { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(14)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(14)] set; }
-        [DispId(15)]
-        public virtual extern short ServerState { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(15)] get; }
+        // Added after the imported type library: a member without a DispId is asked of the terminal's object by name.
+        public virtual extern short UserCount { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        public virtual extern int Port { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        public virtual extern short ServerState { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
     }
 }

@@ -180,23 +180,16 @@ namespace FenroTor
         public virtual extern event IIVBSOrderEvents_OrderStatusExEventHandler OrderStatusEx;
         public virtual extern event IIVBSOrderEvents_OrderStatusEx2EventHandler OrderStatusEx2;
         public virtual extern event IIVBSOrderEvents_ModifyPasswordNotifyEventHandler ModifyPasswordNotify;
-        [DispId(45)]
-        public virtual extern int Holding { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(45)] get; }
-        [DispId(46)]
-        public virtual extern int OrderNum { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(46)] get; }
-        [DispId(47)]
-        public virtual extern short OrderNum2 { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(47)] get; }
-        [DispId(48)]
-        public virtual extern int TradeCount { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(48)] get; }
-        [DispId(49)]
-        public virtual extern short HedgeFlagType { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(49)] get; }
-        [DispId(50)]
-        public virtual extern short IBACCount { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(50)] get; }
-        [DispId(51)]
-        public virtual extern short CTPAcCount { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(51)] get; }
-        [DispId(52)]
-        public virtual extern short OrderQueue { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(52)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(52)] set; }
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(53), SpecialName]
+        // Added after the imported type library: a member without a DispId is asked of the terminal's object by name.
+        public virtual extern int Holding { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+        public virtual extern int OrderNum { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+        public virtual extern short OrderNum2 { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+        public virtual extern int TradeCount { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+        public virtual extern short HedgeFlagType { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+        public virtual extern short IBACCount { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+        public virtual extern short CTPAcCount { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+        public virtual extern short OrderQueue { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(43), SpecialName]
         public virtual extern int get_Holding2([MarshalAs(UnmanagedType.BStr)] string Account);
     }
 }

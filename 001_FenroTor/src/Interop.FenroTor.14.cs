@@ -129,23 +129,16 @@ namespace FenroTor
         void SetOpenStatus([MarshalAs(UnmanagedType.BStr)] string Account, short Status);
         [DispId(0x2a)]
         void SetCloseStatus([MarshalAs(UnmanagedType.BStr)] string Account, short Status);
-        [DispId(45)]
-        int Holding { [DispId(45)] get; }
-        [DispId(46)]
-        int OrderNum { [DispId(46)] get; }
-        [DispId(47)]
-        short OrderNum2 { [DispId(47)] get; }
-        [DispId(48)]
-        int TradeCount { [DispId(48)] get; }
-        [DispId(49)]
-        short HedgeFlagType { [DispId(49)] get; }
-        [DispId(50)]
-        short IBACCount { [DispId(50)] get; }
-        [DispId(51)]
-        short CTPAcCount { [DispId(51)] get; }
-        [DispId(52)]
-        short OrderQueue { [DispId(52)] get; [DispId(52)] set; }
-        [DispId(53)]
+        // Added after the imported type library: a member without a DispId is asked of the terminal's object by name.
+        int Holding { get; }
+        int OrderNum { get; }
+        short OrderNum2 { get; }
+        int TradeCount { get; }
+        short HedgeFlagType { get; }
+        short IBACCount { get; }
+        short CTPAcCount { get; }
+        short OrderQueue { get; set; }
+        [DispId(43)]
         int get_Holding2([MarshalAs(UnmanagedType.BStr)] string Account);
     }
 }

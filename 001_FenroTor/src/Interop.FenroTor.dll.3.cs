@@ -194,11 +194,11 @@ namespace FenroTor
 		[DispId(22)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public virtual extern void set_BIDVOL(int Index, int p1);
-		[DispId(23)]
-		public virtual extern int Count { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(23)] get; }
-		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(24), SpecialName]
+		// Added after the imported type library: a member without a DispId is asked of the terminal's object by name.
+		public virtual extern int Count { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(6), SpecialName]
 		public virtual extern float get_Open(int Index);
-		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(24), SpecialName]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(6), SpecialName]
 		public virtual extern void set_Open(int Index, float p1);
 	}
 	/// <summary>
