@@ -100,9 +100,8 @@ namespace FenroTor.Net
                 if (menuItem == null) return Enum_FunctionResultState.ParameterError;
 
                 name = name.Trim();
-                // The wrapper object itself is passed, not its inner terminal object, so the
-                // terminal receives the managed CYVODEXMenuItem through COM interop.
-                this.cyvodexObject.AddPopupMenu(index, menuItem, name);
+                // The item's own terminal object is passed, not the wrapper, so the terminal receives its menu item.
+                this.cyvodexObject.AddPopupMenu(index, menuItem.cyvodexObject, name);
                 return Enum_FunctionResultState.NoError;
             }
             catch (Exception ex)
@@ -191,7 +190,7 @@ namespace FenroTor.Net
     /// </summary>
     public sealed class CYVODEXMenuItem
     {
-        private MenuItem cyvodexObject;
+        internal MenuItem cyvodexObject;
 
         /// <summary>
         /// 最后错误信息
@@ -265,7 +264,7 @@ namespace FenroTor.Net
                 if (menuItem == null) return Enum_FunctionResultState.ParameterError;
 
                 name = name.Trim();
-                this.cyvodexObject.AddPopupMenu(index, menuItem, name);
+                this.cyvodexObject.AddPopupMenu(index, menuItem.cyvodexObject, name);
                 return Enum_FunctionResultState.NoError;
             }
             catch (Exception ex)
