@@ -1800,9 +1800,7 @@ namespace FenroTor.Net
                 case "FILLED":
                     e.Status = Enum_CYVODEX_OrderStatus.Filled;
                     break;
-                // The literal is spelled "TRADEING" and only that exact spelling maps to Trading;
-                // any other text, including "TRADING", lands in Other.
-                case "TRADEING":
+                case "TRADING":
                     e.Status = Enum_CYVODEX_OrderStatus.Trading;
                     break;
                 case "INACTIVE":
