@@ -129,14 +129,14 @@ namespace FenroTor.Net
 
         public string OwnerName
         {
-            get { return cyvodexObject.Description; }
+            get { return cyvodexObject.OwnerName; }
             set
             {
                 if (string.IsNullOrWhiteSpace(value))
                 {
                     return;
                 }
-                cyvodexObject.Description = value.Trim();
+                cyvodexObject.OwnerName = value.Trim();
             }
         }
 

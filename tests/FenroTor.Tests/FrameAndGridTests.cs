@@ -27,12 +27,15 @@ namespace FenroTor.Tests
             CYVODEXFrame frame = new CYVODEXFrame(terminal);
 
             frame.Name = "  Main ";
+            frame.OwnerName = " Ann ";
             frame.ShowKeyFairy = true;
             frame.GridFocusColor = Color.Blue;
 
             Assert.True(frame.AutoRedraw);
             Assert.Equal(Color.Red.ToArgb(), frame.SplitterBarColor.ToArgb());
             Assert.Equal("Main", TerminalObject.Of(terminal).Get("Name"));
+            Assert.Equal("Ann", TerminalObject.Of(terminal).Get("OwnerName"));
+            Assert.Null(TerminalObject.Of(terminal).Get("Description"));
             Assert.Equal((short)1, TerminalObject.Of(terminal).Get("ShowKeyFairy"));
             Assert.Equal(0xFF0000FFu, TerminalObject.Of(terminal).Get("GridFocusColor"));
         }
