@@ -539,10 +539,8 @@ namespace FenroTor.Net
         {
             try
             {
-                // GetHolding2 returns int.MinValue on failure; int.MinValue - 1 wraps around to
-                // int.MaxValue, so in that case this bound rejects no non-negative index and the
-                // component call itself must fail.
-                if (index < 0 || index > this.GetHolding2(accountId) - 1)
+                // GetHolding2 returns int.MinValue on failure, and this bound then rejects every index.
+                if (index < 0 || index >= this.GetHolding2(accountId))
                     return false;
 
                 object buyHoldong2 = null;
@@ -1302,9 +1300,8 @@ namespace FenroTor.Net
             try
             {
                 // The upper bound comes from GetTradeCount2 with the untrimmed accountId; on
-                // failure that returns int.MinValue, and int.MinValue - 1 wraps around to
-                // int.MaxValue, so the range check lets any non-negative index through.
-                if (index < 0 || index > this.GetTradeCount2(accountId) - 1)
+                // failure that returns int.MinValue, and the range check then lets no index through.
+                if (index < 0 || index >= this.GetTradeCount2(accountId))
                     return false;
 
                 // Blank account ids become null, matching GetTradeCount2, so "" and "   " both ask
