@@ -111,13 +111,16 @@ namespace FenroTor
 
 		public void Dispose()
 		{
-			// Only suppresses finalization; it does not unadvise the sinks or release the
-			// connection point, so callers must remove every handler they added to detach from the
-			// source.
+			this.Teardown();
 			GC.SuppressFinalize(this);
 		}
 
 		~IIVBSOrderEvents_EventProvider()
+		{
+			this.Teardown();
+		}
+
+		private void Teardown()
 		{
 			EventProviderTeardown.Run(m_ConnectionPoint,m_aEventSinkHelpers,helper=>((IIVBSOrderEvents_SinkHelper) helper).m_dwCookie);
 			m_ConnectionPoint=null;

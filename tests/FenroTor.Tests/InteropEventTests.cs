@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using FenroTor;
 using FenroTor.Stubs;
@@ -48,6 +49,21 @@ namespace FenroTor.Tests
             TerminalObject.Of(order).Raise("UpdateHolding");
 
             Assert.Equal(new[] { "second" }, seen);
+        }
+
+        [Fact]
+        public void DisposingAProviderUnadvisesTheHandlersStillAdded()
+        {
+            IVBSOrder order = TerminalObject.Create<IVBSOrder>();
+            Type providerType = typeof(IVBSOrder).Assembly.GetType("FenroTor.IIVBSOrderEvents_EventProvider");
+            IIVBSOrderEvents_Event provider = (IIVBSOrderEvents_Event)Activator.CreateInstance(providerType, TerminalObject.Of(order));
+            List<string> seen = new List<string>();
+            provider.UpdateHolding += () => seen.Add("held");
+
+            ((IDisposable)provider).Dispose();
+            TerminalObject.Of(order).Raise("UpdateHolding");
+
+            Assert.Empty(seen);
         }
     }
 }
