@@ -20,13 +20,13 @@ namespace FenroTor
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmp = null;
-            Guid tmp2 = new Guid(new Byte[] { 0xA9, 0x63, 0x5D, 0x3, 0xA0, 0x3A, 0xF3, 0x43, 0xAC, 0xBF, 0xB7, 0x99, 0xD9, 0x12, 0x25, 0x99 });
+            IConnectionPoint connectionPoint = null;
+            Guid iid = new Guid(new Byte[] { 0xA9, 0x63, 0x5D, 0x3, 0xA0, 0x3A, 0xF3, 0x43, 0xAC, 0xBF, 0xB7, 0x99, 0xD9, 0x12, 0x25, 0x99 });
 
             // Asks the container for the connection point that matches this IID. Every add and
             // remove afterwards goes through the one point stored here.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             // The list is created only here. This is why each remove treats a null list as
             // "nothing attached" and does nothing.
             m_aEventSinkHelpers = new ArrayList();
@@ -108,7 +108,7 @@ namespace FenroTor
 
                             // Check for matching delegate...
                             if (sinkHelper.m_StartDelegate != null &&
-                                sinkHelper.m_StartDelegate.Equals(value) == true)
+                                sinkHelper.m_StartDelegate.Equals(value))
                             {
                                 // Remove the sink helper from the m_aEventSinkHelpers...
                                 m_aEventSinkHelpers.RemoveAt(i);
@@ -200,7 +200,7 @@ namespace FenroTor
 
                             // Check for matching delegate...
                             if (sinkHelper.m_CloseDelegate != null &&
-                                sinkHelper.m_CloseDelegate.Equals(value) == true)
+                                sinkHelper.m_CloseDelegate.Equals(value))
                             {
                                 // Remove the sink helper from the m_aEventSinkHelpers...
                                 m_aEventSinkHelpers.RemoveAt(i);
@@ -284,7 +284,7 @@ namespace FenroTor
 
                             // Check for matching delegate...
                             if (sinkHelper.m_TimerDelegate != null &&
-                                sinkHelper.m_TimerDelegate.Equals(value) == true)
+                                sinkHelper.m_TimerDelegate.Equals(value))
                             {
                                 // Remove the sink helper from the m_aEventSinkHelpers...
                                 m_aEventSinkHelpers.RemoveAt(i);
@@ -367,7 +367,7 @@ namespace FenroTor
 
                             // Check for matching delegate...
                             if (sinkHelper.m_VBAStartDelegate != null &&
-                                sinkHelper.m_VBAStartDelegate.Equals(value) == true)
+                                sinkHelper.m_VBAStartDelegate.Equals(value))
                             {
                                 // Remove the sink helper from the m_aEventSinkHelpers...
                                 m_aEventSinkHelpers.RemoveAt(i);
@@ -450,7 +450,7 @@ namespace FenroTor
 
                             // Check for matching delegate...
                             if (sinkHelper.m_VBAEndDelegate != null &&
-                                sinkHelper.m_VBAEndDelegate.Equals(value) == true)
+                                sinkHelper.m_VBAEndDelegate.Equals(value))
                             {
                                 // Remove the sink helper from the m_aEventSinkHelpers...
                                 m_aEventSinkHelpers.RemoveAt(i);
@@ -533,7 +533,7 @@ namespace FenroTor
 
                             // Check for matching delegate...
                             if (sinkHelper.m_KeyDownDelegate != null &&
-                                sinkHelper.m_KeyDownDelegate.Equals(value) == true)
+                                sinkHelper.m_KeyDownDelegate.Equals(value))
                             {
                                 // Remove the sink helper from the m_aEventSinkHelpers...
                                 m_aEventSinkHelpers.RemoveAt(i);
@@ -616,7 +616,7 @@ namespace FenroTor
 
                             // Check for matching delegate...
                             if (sinkHelper.m_KeyUpDelegate != null &&
-                                sinkHelper.m_KeyUpDelegate.Equals(value) == true)
+                                sinkHelper.m_KeyUpDelegate.Equals(value))
                             {
                                 // Remove the sink helper from the m_aEventSinkHelpers...
                                 m_aEventSinkHelpers.RemoveAt(i);

@@ -56,7 +56,7 @@ namespace FenroTor
 				22
 			});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -122,7 +122,7 @@ namespace FenroTor
 				201
 			});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -181,7 +181,7 @@ namespace FenroTor
 				133
 			});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -275,7 +275,7 @@ namespace FenroTor
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
 			// The provider holds this reference until the last handler is removed, and that
 			// removal releases it with ReleaseComObject.
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			// A fresh list starts each connection cycle. The remove methods treat a null list as
 			// no subscriptions.
 			this.m_aEventSinkHelpers = new ArrayList();
@@ -529,7 +529,7 @@ namespace FenroTor
 				194
 			});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -619,7 +619,7 @@ namespace FenroTor
 			// The id must match the document event interface that the sink implements, or the sink
 			// cannot be advised.
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -849,7 +849,7 @@ namespace FenroTor
 				183
 			});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -908,7 +908,7 @@ namespace FenroTor
 				131
 			});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -967,7 +967,7 @@ namespace FenroTor
 				139
 			});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -55,7 +55,7 @@ namespace FenroTor
                         158,
                         19});
             m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out pCP);
-            m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // The list is made only after the lookup succeeds, so a non-null list always comes
             // with a non-null connection point.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -987,7 +987,7 @@ namespace FenroTor
                         209,
                         153});
             m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out pCP);
-            m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -31,16 +31,16 @@ namespace FenroTor
             // Init is reached only when m_ConnectionPoint is null. m_ConnectionPoint and
             // m_aEventSinkHelpers are set and cleared together, so creating a new list here never
             // discards helpers that are still advised.
-            IConnectionPoint tmp = null;
+            IConnectionPoint connectionPoint = null;
             // This GUID names the outgoing interface whose connection point is looked up. It has
             // to match the interface the sink helper implements, or Advise fails.
-            Guid g = new Guid("ab300b51-2957-4792-88d6-e0c81c848996");
+            Guid iid = new Guid("ab300b51-2957-4792-88d6-e0c81c848996");
             // The ComTypes declaration returns no HRESULT, so a container with no connection point
             // for this interface makes the call throw. The fields then stay null, and the next add
             // tries Init again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
             // The connection point is assigned only after the lookup returned without throwing.
-            m_ConnectionPoint = tmp;
+            m_ConnectionPoint = connectionPoint;
 
             // The list is created only together with a live connection point, so remove can treat
             // a null list as meaning nothing is connected.

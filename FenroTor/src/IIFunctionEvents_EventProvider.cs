@@ -15,12 +15,12 @@ namespace FenroTor
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmp = null;
-            System.Guid g = new System.Guid(new byte[] {
+            IConnectionPoint connectionPoint = null;
+            System.Guid iid = new System.Guid(new byte[] {
                                                            0x5, 0xf0, 0x8d, 0x50, 0xbb, 0x7d, 0x2, 0x48, 0xbe, 0x58, 0x57, 0x4c, 0x8b, 0xb7, 0x3b, 0x72
                                                        });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = (IConnectionPoint)tmp;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -44,7 +44,7 @@ namespace FenroTor
                 0xB3, 0x7B, 0x95, 0xFA, 0xB3, 0x45, 0xFF, 0xF0 });
 
             m_ConnectionPointContainer.FindConnectionPoint(ref guidEventInterface, out pConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -189,7 +189,7 @@ namespace FenroTor
             // The connection point is found once and shared by every sink of this interface until
             // the last sink is removed.
             m_ConnectionPointContainer.FindConnectionPoint(ref guidEventInterface, out pConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             // The list is created together with the connection point, so both are either set or
             // null.
             m_aEventSinkHelpers = new ArrayList();
@@ -528,7 +528,7 @@ namespace FenroTor
             // The connection point is looked up once and shared by all menu sinks until the last
             // one is removed.
             m_ConnectionPointContainer.FindConnectionPoint(ref guidEventInterface, out pConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -702,7 +702,7 @@ namespace FenroTor
                 0x98, 0x49, 0x48, 0xC5, 0x50, 0x13, 0x13, 0x03 });
 
             m_ConnectionPointContainer.FindConnectionPoint(ref guidEventInterface, out pConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 
