@@ -717,25 +717,25 @@ namespace FenroTor
                 m_ClickDelegate();
             }
         }
-        public void MouseDown(short button, short shift, int x, int y)
+        public void MouseDown(short Button, short Shift, int x, int y)
         {
             if (m_MouseDownDelegate != null)
             {
-                m_MouseDownDelegate(button, shift, x, y);
+                m_MouseDownDelegate(Button, Shift, x, y);
             }
         }
-        public void MouseMove(short button, short shift, int x, int y)
+        public void MouseMove(short Button, short Shift, int x, int y)
         {
             if (m_MouseMoveDelegate != null)
             {
-                m_MouseMoveDelegate(button, shift, x, y);
+                m_MouseMoveDelegate(Button, Shift, x, y);
             }
         }
-        public void MouseUp(short button, short shift, int x, int y)
+        public void MouseUp(short Button, short Shift, int x, int y)
         {
             if (m_MouseUpDelegate != null)
             {
-                m_MouseUpDelegate(button, shift, x, y);
+                m_MouseUpDelegate(Button, Shift, x, y);
             }
         }
         public void Load()
@@ -760,25 +760,25 @@ namespace FenroTor
             }
         }
         /// <summary>
-        /// unloadMode is passed by ref, so a value the handler writes back is returned to the COM
+        /// Cancel is passed by ref, so a value the handler writes back is returned to the COM
         /// caller.
         /// </summary>
-        public void QueryUnload(ref object unloadMode)
+        public void QueryUnload(ref object Cancel)
         {
             if (m_QueryUnloadDelegate != null)
             {
-                m_QueryUnloadDelegate(ref unloadMode);
+                m_QueryUnloadDelegate(ref Cancel);
             }
         }
         /// <summary>
-        /// cancel is passed by value, so anything the handler assigns to the parameter is not seen
+        /// Cancel is passed by value, so anything the handler assigns to the parameter is not seen
         /// by the caller.
         /// </summary>
-        public void DblClick(object cancel)
+        public void DblClick(object Cancel)
         {
             if (m_DblClickDelegate != null)
             {
-                m_DblClickDelegate(cancel);
+                m_DblClickDelegate(Cancel);
             }
         }
         public void Activate()
@@ -796,32 +796,32 @@ namespace FenroTor
             }
         }
         /// <summary>
-        /// keyCode is by ref, so a handler that changes it changes the value the source receives
+        /// KeyCode is by ref, so a handler that changes it changes the value the source receives
         /// back.
         /// </summary>
-        public void KeyDown(ref short keyCode, short shift)
+        public void KeyDown(ref short KeyCode, short Shift)
         {
             if (m_KeyDownDelegate != null)
             {
-                m_KeyDownDelegate(ref keyCode, shift);
+                m_KeyDownDelegate(ref KeyCode, Shift);
             }
         }
-        public void KeyUp(ref short keyCode, short shift)
+        public void KeyUp(ref short KeyCode, short Shift)
         {
             if (m_KeyUpDelegate != null)
             {
-                m_KeyUpDelegate(ref keyCode, shift);
+                m_KeyUpDelegate(ref KeyCode, Shift);
             }
         }
         /// <summary>
-        /// keyAscii is by ref, so a handler can replace the key value before control returns to the
+        /// KeyAscii is by ref, so a handler can replace the key value before control returns to the
         /// source.
         /// </summary>
-        public void KeyPress(ref short keyAscii)
+        public void KeyPress(ref short KeyAscii)
         {
             if (m_KeyPressDelegate != null)
             {
-                m_KeyPressDelegate(ref keyAscii);
+                m_KeyPressDelegate(ref KeyAscii);
             }
         }
         #endregion

@@ -218,19 +218,19 @@ namespace FenroTor
 		/// Called by the component through the event interface. It forwards only when this sink was
 		/// created for a Click handler.
 		/// </summary>
-		public void Click(short nButton, short nShift, short nFlags)
+		public void Click(short fwKeys, short x, short y)
 		{
 			if (this.m_ClickDelegate != null)
 			{
-				this.m_ClickDelegate(nButton, nShift, nFlags);
+				this.m_ClickDelegate(fwKeys, x, y);
 			}
 		}
 
-		public void DbClick(short nButton, short nShift, short nFlags)
+		public void DbClick(short fwKeys, short x, short y)
 		{
 			if (this.m_DbClickDelegate != null)
 			{
-				this.m_DbClickDelegate(nButton, nShift, nFlags);
+				this.m_DbClickDelegate(fwKeys, x, y);
 			}
 		}
 
@@ -556,25 +556,25 @@ namespace FenroTor
 		public int m_dwCookie;
 
 		/// <summary>
-		/// Canceled is passed by reference, so a handler can write a value back to the component
+		/// Result is passed by reference, so a handler can write a value back to the component
 		/// through it.
 		/// </summary>
-		public void OnClose(ref object Canceled)
+		public void OnClose(ref object Result)
 		{
 			if (this.m_OnCloseDelegate != null)
 			{
-				this.m_OnCloseDelegate(ref Canceled);
+				this.m_OnCloseDelegate(ref Result);
 			}
 		}
 
 		/// <summary>
 		/// Forwards only when this sink was created for an OnLoad handler.
 		/// </summary>
-		public void OnLoad(string Path)
+		public void OnLoad(string Name)
 		{
 			if (this.m_OnLoadDelegate != null)
 			{
-				this.m_OnLoadDelegate(Path);
+				this.m_OnLoadDelegate(Name);
 			}
 		}
 
@@ -1013,46 +1013,46 @@ namespace FenroTor
 		}
 
 		/// <summary>
-		/// lLastStockTime is by reference, so a handler's assignment is passed back to the
+		/// Result is by reference, so a handler's assignment is passed back to the
 		/// component.
 		/// </summary>
-		public void PleaceOrder(short iErrorCode, string bstrRetMsg, string bstrMessage, short iOrder, short iKind, float dOrderPirce, int lQty, ref object lLastStockTime)
+		public void PleaceOrder(short Mode, string Code, string Market, short OrderType, short Action, float Price, int Vol, ref object Result)
 		{
 			if (this.m_PleaceOrderDelegate != null)
 			{
-				this.m_PleaceOrderDelegate(iErrorCode, bstrRetMsg, bstrMessage, iOrder, iKind, dOrderPirce, lQty, ref lLastStockTime);
+				this.m_PleaceOrderDelegate(Mode, Code, Market, OrderType, Action, Price, Vol, ref Result);
 			}
 		}
 
-		public void OrderStatus(int OrderNumber, string StockNO, int iPrice, int m_nQty, float m_dPrice, string OrderDate, string OrderTime)
+		public void OrderStatus(int OrderID, string Status, int Filled, int Remaining, float Price, string Code, string Market)
 		{
 			if (this.m_OrderStatusDelegate != null)
 			{
-				this.m_OrderStatusDelegate(OrderNumber, StockNO, iPrice, m_nQty, m_dPrice, OrderDate, OrderTime);
+				this.m_OrderStatusDelegate(OrderID, Status, Filled, Remaining, Price, Code, Market);
 			}
 		}
 
-		public void OrderStatusEx(int OrderNumber, string StockNO, int iPrice, int m_nQty, float m_dPrice, string OrderDate, string OrderTime, short iprocesstype, short b, short s)
+		public void OrderStatusEx(int OrderID, string Status, int Filled, int Remaining, float Price, string Code, string Market, short OrderType, short Aspect, short Kaiping)
 		{
 			if (this.m_OrderStatusExDelegate != null)
 			{
-				this.m_OrderStatusExDelegate(OrderNumber, StockNO, iPrice, m_nQty, m_dPrice, OrderDate, OrderTime, iprocesstype, b, s);
+				this.m_OrderStatusExDelegate(OrderID, Status, Filled, Remaining, Price, Code, Market, OrderType, Aspect, Kaiping);
 			}
 		}
 
-		public void OrderStatusEx2(int OrderNumber, string StockNO, int iPrice, int m_nQty, float m_dPrice, string OrderDate, string OrderTime, short iprocesstype, short b, short s, string memo, short Is_Bs1356)
+		public void OrderStatusEx2(int OrderID, string Status, int Filled, int Remaining, float Price, string Code, string Market, short OrderType, short Aspect, short Kaiping, string Account, short AccountType)
 		{
 			if (this.m_OrderStatusEx2Delegate != null)
 			{
-				this.m_OrderStatusEx2Delegate(OrderNumber, StockNO, iPrice, m_nQty, m_dPrice, OrderDate, OrderTime, iprocesstype, b, s, memo, Is_Bs1356);
+				this.m_OrderStatusEx2Delegate(OrderID, Status, Filled, Remaining, Price, Code, Market, OrderType, Aspect, Kaiping, Account, AccountType);
 			}
 		}
 
-		public void ModifyPasswordNotify(short mFlag, string strMsg)
+		public void ModifyPasswordNotify(short Result, string Status)
 		{
 			if (this.m_ModifyPasswordNotifyDelegate != null)
 			{
-				this.m_ModifyPasswordNotifyDelegate(mFlag, strMsg);
+				this.m_ModifyPasswordNotifyDelegate(Result, Status);
 			}
 		}
 

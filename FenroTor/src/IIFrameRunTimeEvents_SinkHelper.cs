@@ -24,11 +24,11 @@ namespace FenroTor
         /// The key code is passed by ref, so any change the handler makes to it goes back to the
         /// COM caller when the call returns.
         /// </summary>
-        public void KeyPress(ref short _p1)
+        public void KeyPress(ref short KeyAscii)
         {
             if (m_KeyPressDelegate != null)
             {
-                m_KeyPressDelegate(ref _p1);
+                m_KeyPressDelegate(ref KeyAscii);
             }
         }
 
@@ -36,11 +36,11 @@ namespace FenroTor
         /// Only the first argument is by ref and can be changed by the handler. The second goes one
         /// way, to the handler only.
         /// </summary>
-        public void KeyUp(ref short _p1, short _p2)
+        public void KeyUp(ref short KeyCode, short Shift)
         {
             if (m_KeyUpDelegate != null)
             {
-                m_KeyUpDelegate(ref _p1, _p2);
+                m_KeyUpDelegate(ref KeyCode, Shift);
             }
         }
 
@@ -48,27 +48,27 @@ namespace FenroTor
         /// If no handler is set, the event is dropped without error. The same holds for every relay
         /// method in this class.
         /// </summary>
-        public void MouseDown(short _p1, short _p2, int _p3, int _p4)
+        public void MouseDown(short Button, short Shift, int x, int y)
         {
             if (m_MouseDownDelegate != null)
             {
-                m_MouseDownDelegate(_p1, _p2, _p3, _p4);
+                m_MouseDownDelegate(Button, Shift, x, y);
             }
         }
 
-        public void MouseMove(short _p1, short _p2, int _p3, int _p4)
+        public void MouseMove(short Button, short Shift, int x, int y)
         {
             if (m_MouseMoveDelegate != null)
             {
-                m_MouseMoveDelegate(_p1, _p2, _p3, _p4);
+                m_MouseMoveDelegate(Button, Shift, x, y);
             }
         }
 
-        public void MouseUp(short _p1, short _p2, int _p3, int _p4)
+        public void MouseUp(short Button, short Shift, int x, int y)
         {
             if (m_MouseUpDelegate != null)
             {
-                m_MouseUpDelegate(_p1, _p2, _p3, _p4);
+                m_MouseUpDelegate(Button, Shift, x, y);
             }
         }
 
@@ -115,11 +115,11 @@ namespace FenroTor
         /// <summary>
         /// Same shape as KeyUp: the first argument goes back to the caller and the second does not.
         /// </summary>
-        public void KeyDown(ref short _p1, short _p2)
+        public void KeyDown(ref short KeyCode, short Shift)
         {
             if (m_KeyDownDelegate != null)
             {
-                m_KeyDownDelegate(ref _p1, _p2);
+                m_KeyDownDelegate(ref KeyCode, Shift);
             }
         }
 
@@ -191,11 +191,11 @@ namespace FenroTor
         /// The argument is passed by ref, so the handler can write a value that the control reads
         /// after the call returns.
         /// </summary>
-        public void QueryUnload(ref object _p1)
+        public void QueryUnload(ref object Cancel)
         {
             if (m_QueryUnloadDelegate != null)
             {
-                m_QueryUnloadDelegate(ref _p1);
+                m_QueryUnloadDelegate(ref Cancel);
             }
         }
 
@@ -211,11 +211,11 @@ namespace FenroTor
         /// By ref, like QueryUnload: whatever the handler assigns to the argument reaches the
         /// control before the call returns.
         /// </summary>
-        public void PaintBefore(ref object _p1)
+        public void PaintBefore(ref object Cancel)
         {
             if (m_PaintBeforeDelegate != null)
             {
-                m_PaintBeforeDelegate(ref _p1);
+                m_PaintBeforeDelegate(ref Cancel);
             }
         }
 
@@ -223,27 +223,27 @@ namespace FenroTor
         /// Only the third argument is by ref. A handler passes results back through it, not through
         /// the first two.
         /// </summary>
-        public void AddFormula(object _p1, String _p2, ref object _p3)
+        public void AddFormula(object Grid, String FormulaName, ref object Result)
         {
             if (m_AddFormulaDelegate != null)
             {
-                m_AddFormulaDelegate(_p1, _p2, ref _p3);
+                m_AddFormulaDelegate(Grid, FormulaName, ref Result);
             }
         }
 
-        public void RemoveFormula(object _p1, String _p2, ref object _p3)
+        public void RemoveFormula(object Grid, String FormulaName, ref object Result)
         {
             if (m_RemoveFormulaDelegate != null)
             {
-                m_RemoveFormulaDelegate(_p1, _p2, ref _p3);
+                m_RemoveFormulaDelegate(Grid, FormulaName, ref Result);
             }
         }
 
-        public void CursorMove(object _p1, int _p2, int _p3, int _p4)
+        public void CursorMove(object Grid, int Index, int x, int y)
         {
             if (m_CursorMoveDelegate != null)
             {
-                m_CursorMoveDelegate(_p1, _p2, _p3, _p4);
+                m_CursorMoveDelegate(Grid, Index, x, y);
             }
         }
 
@@ -251,59 +251,59 @@ namespace FenroTor
         /// The fourth argument is by ref. The two strings and the first object reach the handler as
         /// values only.
         /// </summary>
-        public void ChangeStock(object _p1, String _p2, String _p3, ref object _p4)
+        public void ChangeStock(object Grid, String Code, String Market, ref object Result)
         {
             if (m_ChangeStockDelegate != null)
             {
-                m_ChangeStockDelegate(_p1, _p2, _p3, ref _p4);
+                m_ChangeStockDelegate(Grid, Code, Market, ref Result);
             }
         }
 
-        public void TableChangeStock(object _p1, String _p2, String _p3, ref object _p4)
+        public void TableChangeStock(object Grid, String Code, String Market, ref object Result)
         {
             if (m_TableChangeStockDelegate != null)
             {
-                m_TableChangeStockDelegate(_p1, _p2, _p3, ref _p4);
+                m_TableChangeStockDelegate(Grid, Code, Market, ref Result);
             }
         }
 
-        public void TableClickStock(object _p1, String _p2, String _p3, ref object _p4)
+        public void TableClickStock(object Grid, String Code, String Market, ref object Result)
         {
             if (m_TableClickStockDelegate != null)
             {
-                m_TableClickStockDelegate(_p1, _p2, _p3, ref _p4);
+                m_TableClickStockDelegate(Grid, Code, Market, ref Result);
             }
         }
 
-        public void TableSortOk(object _p1)
+        public void TableSortOk(object Table)
         {
             if (m_TableSortOkDelegate != null)
             {
-                m_TableSortOkDelegate(_p1);
+                m_TableSortOkDelegate(Table);
             }
         }
 
-        public void ClickHeader(object _p1, short _p2)
+        public void ClickHeader(object Table, short Col)
         {
             if (m_ClickHeaderDelegate != null)
             {
-                m_ClickHeaderDelegate(_p1, _p2);
+                m_ClickHeaderDelegate(Table, Col);
             }
         }
 
-        public void TableInited(object _p1)
+        public void TableInited(object Table)
         {
             if (m_TableInitedDelegate != null)
             {
-                m_TableInitedDelegate(_p1);
+                m_TableInitedDelegate(Table);
             }
         }
 
-        public void RefurbishFinished(object _p1)
+        public void RefurbishFinished(object Table)
         {
             if (m_RefurbishFinishedDelegate != null)
             {
-                m_RefurbishFinishedDelegate(_p1);
+                m_RefurbishFinishedDelegate(Table);
             }
         }
 
@@ -311,27 +311,27 @@ namespace FenroTor
         /// All three arguments after the first are by ref, so a handler can write three results
         /// back to the control in one call.
         /// </summary>
-        public void CalcGridMaxMin(object _p1, ref object _p2, ref object _p3, ref object _p4)
+        public void CalcGridMaxMin(object Grid, ref object MaxVal, ref object MinVal, ref object Result)
         {
             if (m_CalcGridMaxMinDelegate != null)
             {
-                m_CalcGridMaxMinDelegate(_p1, ref _p2, ref _p3, ref _p4);
+                m_CalcGridMaxMinDelegate(Grid, ref MaxVal, ref MinVal, ref Result);
             }
         }
 
-        public void CalcData(object _p1, int _p2)
+        public void CalcData(object Grid, int DataCount)
         {
             if (m_CalcDataDelegate != null)
             {
-                m_CalcDataDelegate(_p1, _p2);
+                m_CalcDataDelegate(Grid, DataCount);
             }
         }
 
-        public void CalcDataed(object _p1)
+        public void CalcDataed(object Grid)
         {
             if (m_CalcDataedDelegate != null)
             {
-                m_CalcDataedDelegate(_p1);
+                m_CalcDataedDelegate(Grid);
             }
         }
 

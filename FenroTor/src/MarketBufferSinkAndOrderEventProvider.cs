@@ -33,11 +33,11 @@ namespace FenroTor
 	
 		#region IMarketBufferEvents Members
 	
-		public void StkDataOK(short Count)
+		public void StkDataOK(short MarketType)
 		{
 			// The null check lets one sink type serve any single event; callbacks with no delegate
 			// assigned are ignored.
-			if(m_StkDataOKDelegate != null)m_StkDataOKDelegate(Count);
+			if(m_StkDataOKDelegate != null)m_StkDataOKDelegate(MarketType);
 		}
 
 		public void StartReceive()
@@ -50,9 +50,9 @@ namespace FenroTor
 			if(m_StopReceiveDelegate != null)m_StopReceiveDelegate();
 		}
 
-		public void StockAlarm(string StkCode,float Price,string Direction,string RemindType)
+		public void StockAlarm(string FormulaName,float Price,string Market,string Code)
 		{
-			if(m_StockAlarmDelegate != null)m_StockAlarmDelegate(StkCode,Price,Direction,RemindType);
+			if(m_StockAlarmDelegate != null)m_StockAlarmDelegate(FormulaName,Price,Market,Code);
 		}
 
 		public void ReportNotify(object ReportData)
@@ -70,10 +70,10 @@ namespace FenroTor
 			if(m_AlarmStopDelegate != null)m_AlarmStopDelegate();
 		}
 
-		public void AlarmPleaceOrder(string StkCode,short BsSign,short PriceSign,short NumSign,int Num,float Price,string BsType,string RemindType,string UserID)
+		public void AlarmPleaceOrder(string Name,short Order,short OrderType,short Action,int Volume,float Price,string Code,string Market,string Account)
 		{
 			// Arguments are passed through unchanged in the order the source supplies them.
-			if(m_AlarmPleaceOrderDelegate != null)m_AlarmPleaceOrderDelegate(StkCode,BsSign,PriceSign,NumSign,Num,Price,BsType,RemindType,UserID);
+			if(m_AlarmPleaceOrderDelegate != null)m_AlarmPleaceOrderDelegate(Name,Order,OrderType,Action,Volume,Price,Code,Market,Account);
 		}
 	
 		#endregion

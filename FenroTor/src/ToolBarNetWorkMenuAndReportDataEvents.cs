@@ -86,13 +86,13 @@ namespace FenroTor
 
         /// <summary>
         /// Every sink of this interface receives every event, but only the sink holding this
-        /// delegate forwards it. _RetData is by reference, so a value the handler assigns goes back
+        /// delegate forwards it. Result is by reference, so a value the handler assigns goes back
         /// to the component.
         /// </summary>
-        public void RequestFormula(string _Req, string _Token, ref object _RetData)
+        public void RequestFormula(string UserName, string FormulaName, ref object Result)
         {
             if (m_RequestFormulaDelegate != null)
-                m_RequestFormulaDelegate(_Req, _Token, ref _RetData);
+                m_RequestFormulaDelegate(UserName, FormulaName, ref Result);
             return;
         }
 
@@ -103,13 +103,13 @@ namespace FenroTor
         #region IINetWorkEvents メンバ
 
         /// <summary>
-        /// pRetDATA is by reference, so a value the handler assigns is returned to the caller.
+        /// Result is by reference, so a value the handler assigns is returned to the caller.
         /// Sinks registered for other events leave it untouched.
         /// </summary>
-        public void UserLogin(short Flag, string _BranchNo, string _ID, ref object pRetDATA)
+        public void UserLogin(short LoginType, string Name, string Password, ref object Result)
         {
             if (m_UserLoginDelegate != null)
-                m_UserLoginDelegate(Flag, _BranchNo, _ID, ref pRetDATA);
+                m_UserLoginDelegate(LoginType, Name, Password, ref Result);
             return;
         }
 
@@ -120,13 +120,13 @@ namespace FenroTor
         #region IINetWorkEvents メンバ
 
         /// <summary>
-        /// _RetData is by reference, so the handler's assignment is returned to the component.
+        /// Result is by reference, so the handler's assignment is returned to the component.
         /// Sinks without this delegate do nothing.
         /// </summary>
-        public void UserReceive(string Code, string _Token, ref object _RetData)
+        public void UserReceive(string ServerName, string Data, ref object Result)
         {
             if (m_UserReceiveDelegate != null)
-                m_UserReceiveDelegate(Code, _Token, ref _RetData);
+                m_UserReceiveDelegate(ServerName, Data, ref Result);
             return;
         }
 
@@ -139,10 +139,10 @@ namespace FenroTor
         /// <summary>
         /// A sink without this delegate ignores the event.
         /// </summary>
-        public void ReceiveType(string _Token, short _Type)
+        public void ReceiveType(string ServerName, short MsgType)
         {
             if (m_ReceiveTypeDelegate != null)
-                m_ReceiveTypeDelegate(_Token, _Type);
+                m_ReceiveTypeDelegate(ServerName, MsgType);
             return;
         }
 
@@ -468,10 +468,10 @@ namespace FenroTor
         /// <summary>
         /// Sinks registered for Show also receive Command and ignore it through the null check.
         /// </summary>
-        public void Command(short Index)
+        public void Command(short Cmd)
         {
             if (m_CommandDelegate != null)
-                m_CommandDelegate(Index);
+                m_CommandDelegate(Cmd);
             return;
         }
 
@@ -764,12 +764,12 @@ namespace FenroTor
         #region IIApplicationEvents メンバ
 
         /// <summary>
-        /// Cnt is forwarded as received. A sink without a timer delegate ignores it.
+        /// ID is forwarded as received. A sink without a timer delegate ignores it.
         /// </summary>
-        public void Timer(short Cnt)
+        public void Timer(short ID)
         {
             if (m_TimerDelegate != null)
-                m_TimerDelegate(Cnt);
+                m_TimerDelegate(ID);
             return;
         }
 
@@ -806,13 +806,13 @@ namespace FenroTor
         #region IIApplicationEvents メンバ
 
         /// <summary>
-        /// nChar is by reference, so a handler can change the key code passed back to the
+        /// KeyCode is by reference, so a handler can change the key code passed back to the
         /// application.
         /// </summary>
-        public void KeyDown(ref short nChar, short nShift)
+        public void KeyDown(ref short KeyCode, short Shift)
         {
             if (m_KeyDownDelegate != null)
-                m_KeyDownDelegate(ref nChar, nShift);
+                m_KeyDownDelegate(ref KeyCode, Shift);
             return;
         }
 
@@ -823,13 +823,13 @@ namespace FenroTor
         #region IIApplicationEvents メンバ
 
         /// <summary>
-        /// nChar is by reference, so a handler can change the key code passed back to the
+        /// KeyCode is by reference, so a handler can change the key code passed back to the
         /// application.
         /// </summary>
-        public void KeyUp(ref short nChar, short nShift)
+        public void KeyUp(ref short KeyCode, short Shift)
         {
             if (m_KeyUpDelegate != null)
-                m_KeyUpDelegate(ref nChar, nShift);
+                m_KeyUpDelegate(ref KeyCode, Shift);
             return;
         }
 
