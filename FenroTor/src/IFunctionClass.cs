@@ -13,9 +13,10 @@ namespace FenroTor
     public class IFunctionClass : IIFunction, IFunction, IIFunctionEvents_Event
     {
         /// <summary>
-        /// PreserveSig with InternalCall means the CLR forwards each call straight to the COM
-        /// vtable slot; no HRESULT-to-exception translation is added here beyond what the runtime
-        /// does for the interop signature, so callers should check returned values.
+        /// InternalCall makes the CLR forward each call to the COM object; IIFunction is a dispatch
+        /// interface, so the call goes through IDispatch::Invoke by DispId. No HRESULT-to-exception
+        /// translation is added here beyond what the runtime does, so callers should check returned
+        /// values.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(1)]

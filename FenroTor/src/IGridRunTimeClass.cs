@@ -20,8 +20,7 @@ namespace FenroTor
 	{
 		/// <summary>
 		/// Each member pairs `extern` with InternalCall so the runtime routes the call into the COM
-		/// object. PreserveSig keeps the signature as declared. Dropping either flag, or `extern`,
-		/// breaks the forwarding for that member.
+		/// object.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]

@@ -86,14 +86,14 @@ namespace FenroTor {
         [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         double SKEW([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Array);
         
-        [System.Runtime.InteropServices.DispIdAttribute(16)]
-        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        double INTERCEPT([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object y, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object x);
-        
         /// <summary>
         /// The y series comes first, as in STEYX. Swapping the arguments changes the result without
         /// raising an error.
         /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        double INTERCEPT([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object y, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object x);
+        
         [System.Runtime.InteropServices.DispIdAttribute(17)]
         [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         double EXPONDIST(double a, double b, double f);
@@ -235,30 +235,30 @@ namespace FenroTor {
         [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         double PERCENTILE([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Array, double K);
         
+        /// <summary>
+        /// Significance is a 16-bit short, so a caller's int must fit in that range before the
+        /// call.
+        /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(48)]
         [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         double PERCENTRANK([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Array, double x, short Significance);
         
         /// <summary>
-        /// Significance is a 16-bit short, so a caller's int must fit in that range before the
-        /// call.
+        /// Two ranges are paired element by element. The limits are plain doubles passed after both
+        /// ranges, and Upper_limit is positional, so the argument order matters.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(49)]
         [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         double PROB([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object x_range, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object prob_range, double Lower_limit, double Upper_limit);
         
         /// <summary>
-        /// Two ranges are paired element by element. The limits are plain doubles passed after both
-        /// ranges, and Upper_limit is positional, so the argument order matters.
+        /// The value of quart is passed through unchanged, and the engine decides which values are
+        /// valid.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(50)]
         [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         double QUARTILE([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Array, double quart);
         
-        /// <summary>
-        /// The value of quart is passed through unchanged, and the engine decides which values are
-        /// valid.
-        /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(51)]
         [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         double SMALL([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Array, double K);

@@ -5,9 +5,9 @@ namespace FenroTor
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Declared as a pure dispatch interface, so every call is late-bound through IDispatch by
-    /// DispId. The DispId values must match the host exactly; member order and names do not have
-    /// to.
+    /// Declared as a pure dispatch interface, so every call is late-bound through IDispatch:
+    /// members with a DispId are called by that number, which must match the host exactly, and
+    /// those without one by name. Member order does not matter.
     /// </summary>
     [Guid("43A64BE1-C03B-41CC-A6CE-779412356414"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
     public interface IIGridRunTime

@@ -6,8 +6,9 @@ namespace FenroTor
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch-only interface (InterfaceType 2), so every call goes through IDispatch by DispId.
-    /// Renumbering a DispId breaks binding to the host even when the C# name stays the same.
+    /// Dispatch-only interface (InterfaceType 2): members with a DispId are called by that number,
+    /// those without one by name. Renumbering a DispId breaks binding to the host even when the
+    /// C# name stays the same.
     /// </summary>
     [Guid("0D513A02-BC11-44A1-8942-CB965BF0B1D6"), ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2)]
     public interface IIHistoryData

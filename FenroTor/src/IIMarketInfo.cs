@@ -6,8 +6,8 @@ namespace FenroTor
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch-only interface. All members are bound by DispId, and Index is a short here, not an
-    /// int as in IIHistoryData.
+    /// Dispatch-only interface. Members with a DispId are bound by that number, those without one
+    /// by name, and Index is a short here, not an int as in IIHistoryData.
     /// </summary>
     [Guid("EB5AE270-E5C7-4AC0-BB68-2BFCD44AD08E"), TypeLibType((short) 0x1000), ComImport, InterfaceType((short) 2)]
     public interface IIMarketInfo

@@ -4,9 +4,9 @@ namespace FenroTor
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// A late-bound IDispatch interface: every call is dispatched by the DispId number, not by the
-    /// method name or its position here, so each DispId must match the server's type library
-    /// exactly, and renaming a method is harmless while changing a number calls a different member.
+    /// A late-bound IDispatch interface: a member with a DispId is called by that number, not by
+    /// its name or position, so each DispId must match the server's type library exactly, and
+    /// changing a number calls a different member. Members without a DispId are called by name.
     /// </summary>
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("880983E2-D788-4E8A-9055-9BD8D1F488AD")]
     public interface IIVBSOrder

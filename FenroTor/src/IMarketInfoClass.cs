@@ -46,7 +46,7 @@ namespace FenroTor
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x13)]
         public virtual extern void set_TypeGroupDecimal(short Index, [MarshalAs(UnmanagedType.BStr)] string p1);
         /// <summary>
-        /// This and the DispIds after it run in decimal (20 up to 0x1c); the mixed notation does
+        /// This and the DispIds after it run consecutively (20 up to 0x1c); the mixed notation does
         /// not reflect any gap in numbering.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(20)]
@@ -81,7 +81,7 @@ namespace FenroTor
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x1b)]
         public virtual extern DateTime get_TimeSectEnd(short Index);
         /// <summary>
-        /// Takes a DateTime, not a session index, unlike every other member of this class.
+        /// Takes a DateTime, not a session index, unlike the other indexed members.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x1c)]
         public virtual extern int get_OpenSeconds(DateTime Time);

@@ -5,8 +5,7 @@ namespace FenroTor
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Indices on this class are int, while the other classes use short, so rows past 32767 stay
-    /// addressable.
+    /// Indices on this class are int, so rows past 32767 stay addressable.
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("64E50552-E696-4224-97E7-4840FB71F964"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("FenroTor.IIMinuteDataEvents\0\0")]
     public class IMinuteDataClass : IIMinuteData, IMinuteData, IIMinuteDataEvents_Event
@@ -32,7 +31,7 @@ namespace FenroTor
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]
         public virtual extern void set_OpenInt(int Index, float p1);
         /// <summary>
-        /// IsBuy has no setter, so DispId 8 is a read-only indexed property.
+        /// The matching set_IsBuy, also DispId 8, is declared at the end of the class.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(8)]
         public virtual extern short get_IsBuy(int Index);
@@ -53,7 +52,7 @@ namespace FenroTor
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(12)]
         public virtual extern void set_BIDVOL(int Index, float p1);
         /// <summary>
-        /// DispIds 1 and 3 are not declared on this class.
+        /// DispId 1 is not declared on this class.
         /// </summary>
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Clear();

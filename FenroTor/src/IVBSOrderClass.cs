@@ -112,7 +112,7 @@ namespace FenroTor
         /// <summary>
         /// SpecialName marks this as the getter of an indexed property, so it keeps its get_
         /// prefix. Its DispId of 44 comes after 0x2a (42), so it is out of sequence with the
-        /// members around it and should not be renumbered to follow DispId 28.
+        /// members around it and should not be renumbered to follow DispId 0x1d (29).
         /// </summary>
         [DispId(0x2c)]
         [SpecialName]

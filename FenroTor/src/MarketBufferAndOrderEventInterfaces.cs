@@ -15,9 +15,9 @@ namespace FenroTor
 	{
 		/// <summary>
 		/// The type is declared with InterfaceType 2, a dispatch-only interface, so every call goes
-		/// through IDispatch.Invoke using the DispId. The DispIds start at 13 here and must match
-		/// the component's type library exactly. A wrong number calls a different member or fails
-		/// at run time, not at compile time.
+		/// through IDispatch.Invoke: members with a DispId by that number, those without one by
+		/// name. The DispIds start at 13 here and must match the component's type library exactly.
+		/// A wrong number calls a different member or fails at run time, not at compile time.
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(13)]
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

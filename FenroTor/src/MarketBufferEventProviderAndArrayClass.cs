@@ -2,7 +2,6 @@ namespace FenroTor
 {
     using System;
     using System.Collections;
-    using System.Reflection;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using System.Runtime.CompilerServices;
@@ -22,8 +21,8 @@ namespace FenroTor
         {
             IConnectionPoint point = null;
             Guid guid = new Guid(new byte[] { 2, 0xf5, 0xf4, 0xbc, 0xb0, 0x38, 0x9a, 0x41, 0x92, 0x9f, 0xff, 2, 0x94, 0xcf, 8, 0x23 });
-            // FindConnectionPoint leaves the point null if the container has no point for this id.
-            // The Advise call that follows in the caller then fails on a null reference.
+            // FindConnectionPoint throws a COMException if the container has no point for this id,
+            // and both fields below then stay null.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
             this.m_ConnectionPoint = point;
             // One list holds the helpers for all eight events, so its count is the total number of
@@ -427,12 +426,12 @@ namespace FenroTor
         }
 
         /// <summary>
-        /// Dispose runs this instance's non-public Finalize through reflection and then suppresses
-        /// finalization, so that cleanup does not run a second time on the finalizer thread.
+        /// Dispose runs the finalizer's teardown and then suppresses finalization, so that cleanup
+        /// does not run a second time on the finalizer thread.
         /// </summary>
         public void Dispose()
         {
-            this.GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+            Teardown();
             GC.SuppressFinalize(this);
         }
     }
@@ -481,9 +480,7 @@ namespace FenroTor
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(15)]
         public virtual extern void Replace(int Index, float OldVal, float NewVal);
         /// <summary>
-        /// Dispatch ids from here on are written in hexadecimal, with 0x10 being 16, and they
-        /// continue the decimal sequence above without gaps except where noted by the native
-        /// interface.
+        /// DispId 0x10 is 16; the ids continue the sequence above without gaps.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x10)]
         public virtual extern void Fill(int Index, float Value);

@@ -13,8 +13,7 @@ namespace FenroTor
     public class MarketBufferClass : IMarketBuffer, MarketBuffer, IMarketBufferEvents_Event
     {
         /// <summary>
-        /// PreserveSig means a failing HRESULT is not turned into an exception here, so callers
-        /// cannot rely on a throw to detect failure. Call this before the data getters.
+        /// Call this before the data getters.
         /// </summary>
         [DispId(13), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void Init();

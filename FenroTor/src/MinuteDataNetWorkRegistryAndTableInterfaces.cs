@@ -6,8 +6,9 @@ namespace FenroTor
     
     /// <summary>
     /// TypeLibType 4096 is the Dispatchable flag and InterfaceType 2 is InterfaceIsIDispatch, so
-    /// every call here goes through IDispatch::Invoke by DispId rather than through vtable slots;
-    /// the DispId values, not the member order, must match the type library.
+    /// every call here goes through IDispatch::Invoke rather than through vtable slots: members
+    /// with a DispId are called by that number, which must match the type library, and those
+    /// without one by name.
     /// </summary>
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
@@ -61,18 +62,13 @@ namespace FenroTor
         void set_OpenInt(int Index, float p1);
         
         /// <summary>
-        /// IsBuy has a getter only, so managed code can read this figure but has no way to set it
-        /// through this interface.
+        /// The matching set_IsBuy, also DispId 8, is declared at the end of the interface.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         short get_IsBuy(int Index);
         
-        /// <summary>
-        /// The ask and bid members keep their upper-case names because the name is part of the
-        /// dispatch contract alongside the DispId.
-        /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(9)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
@@ -114,7 +110,7 @@ namespace FenroTor
         void set_BIDVOL(int Index, float p1);
         
         /// <summary>
-        /// Clear uses DispId 2 while the properties start at 4; the ids are fixed by the type
+        /// Clear uses DispId 2 while the properties start at 3; the ids are fixed by the type
         /// library and are not meant to be sequential.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(2)]
@@ -194,8 +190,8 @@ namespace FenroTor
         System.DateTime UserLoginTime(short Index);
         
         /// <summary>
-        /// Address, port, user and password all travel as plain BSTR arguments in one call, and the
-        /// short result is the only sign of success or failure.
+        /// Address, user and password travel as plain BSTR arguments and Port as an int, all in one
+        /// call, and the short result is the only sign of success or failure.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(12)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
