@@ -96,7 +96,7 @@ namespace FenroTor.Net
             try
             {
                 // The COM side takes a short flag: true becomes 1 and false becomes 0.
-                cyvodexObject.Show((short)(show == true ? 0x1 : 0x0));
+                cyvodexObject.Show((short)(show ? 1 : 0));
                 return Enum_FunctionResultState.NoError;
             }
             catch (Exception ex)
@@ -113,7 +113,7 @@ namespace FenroTor.Net
             try
             {
                 // The flag is passed as 1 or 0, the same as in Show.
-                cyvodexObject.ShowAgentPropertySheet((short)(show == true ? 0x1 : 0x0));
+                cyvodexObject.ShowAgentPropertySheet((short)(show ? 1 : 0));
                 return Enum_FunctionResultState.NoError;
             }
             catch (Exception ex)
@@ -254,9 +254,9 @@ namespace FenroTor.Net
         {
             // Local copy of the delegate guards against the subscriber list changing between the
             // null check and the call.
-            EventHandler<CYVODEX_OfficeAgentClickEventArgs> temp = Click;
-            if (temp != null)
-                temp(this, e);
+            EventHandler<CYVODEX_OfficeAgentClickEventArgs> handler = Click;
+            if (handler != null)
+                handler(this, e);
         }
         /// <summary>
         /// 发生双击动作时发生。
@@ -268,9 +268,9 @@ namespace FenroTor.Net
         private void OnDbClick(CYVODEX_OfficeAgentClickEventArgs e)
         {
             // Local copy of the delegate, for the same reason as in OnClick.
-            EventHandler<CYVODEX_OfficeAgentClickEventArgs> temp = DbClick;
-            if (temp != null)
-                temp(this, e);
+            EventHandler<CYVODEX_OfficeAgentClickEventArgs> handler = DbClick;
+            if (handler != null)
+                handler(this, e);
         }
 
         #endregion

@@ -157,7 +157,7 @@ namespace FenroTor.Net
         {
             try
             {
-                return cyvodexObject.IsLastBar() == 0 ? false : true;
+                return cyvodexObject.IsLastBar() != 0;
             }
             catch (Exception ex)
             {

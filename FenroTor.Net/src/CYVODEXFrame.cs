@@ -247,8 +247,7 @@ namespace FenroTor.Net
                 }
                 gridName = gridName.Trim();
 
-                sbyte result = cyvodexObject.Splitter((short)aspect, gridName);
-                return result != 0;
+                return cyvodexObject.Splitter((short)aspect, gridName) != 0;
             }
             catch(Exception exc)
             {
@@ -317,8 +316,7 @@ namespace FenroTor.Net
                 }
                 gridName = gridName.Trim();
 
-                sbyte state = cyvodexObject.AddGrid(gridName);
-                return (state != 0);
+                return cyvodexObject.AddGrid(gridName) != 0;
             }
             catch(Exception exc)
             {
@@ -344,8 +342,7 @@ namespace FenroTor.Net
                 addName = addName.Trim();
                 newName = newName.Trim();
 
-                sbyte state = cyvodexObject.AddGridByName(addName, newName);
-                return (state != 0);
+                return cyvodexObject.AddGridByName(addName, newName) != 0;
             }
             catch(Exception exc)
             {
@@ -716,384 +713,384 @@ namespace FenroTor.Net
             // Copying the delegate to a local first means that a handler removed between the null
             // check and the invocation cannot cause a NullReferenceException. All the raisers
             // below follow this pattern.
-            var eve = SpliterChange;
-            if (eve != null)
+            var handler = SpliterChange;
+            if (handler != null)
             {
                 // Handlers run synchronously on the thread that raised the notification. An
                 // exception from a handler propagates out of this method.
-                eve(this, EventArgs.Empty);
+                handler(this, EventArgs.Empty);
             }
         }
 
         public event EventHandler Load;
         private void OnLoad()
         {
-            var eve = Load;
-            if (eve != null)
+            var handler = Load;
+            if (handler != null)
             {
-                eve(this, EventArgs.Empty);
+                handler(this, EventArgs.Empty);
             }
         }
 
         public event EventHandler Close;
         private void OnClose()
         {
-            var eve = Close;
-            if (eve != null)
+            var handler = Close;
+            if (handler != null)
             {
-                eve(this, EventArgs.Empty);
+                handler(this, EventArgs.Empty);
             }
         }
 
         public event EventHandler FocusChange;
         private void OnFocusChange()
         {
-            var eve = FocusChange;
-            if (eve != null)
+            var handler = FocusChange;
+            if (handler != null)
             {
-                eve(this, EventArgs.Empty);
+                handler(this, EventArgs.Empty);
             }
         }
 
         public event EventHandler Zoom;
         private void OnZoom()
         {
-            var eve = Zoom;
-            if (eve != null)
+            var handler = Zoom;
+            if (handler != null)
             {
-                eve(this, EventArgs.Empty);
+                handler(this, EventArgs.Empty);
             }
         }
 
         public event EventHandler Activate;
         private void OnActivate()
         {
-            var eve = Activate;
-            if (eve != null)
+            var handler = Activate;
+            if (handler != null)
             {
-                eve(this, EventArgs.Empty);
+                handler(this, EventArgs.Empty);
             }
         }
 
         public event EventHandler Deactivate;
         private void OnDeactivate()
         {
-            var eve = Deactivate;
-            if (eve != null)
+            var handler = Deactivate;
+            if (handler != null)
             {
-                eve(this, EventArgs.Empty);
+                handler(this, EventArgs.Empty);
             }
         }
 
         public event EventHandler GotFocus;
         private void OnGotFocus()
         {
-            var eve = GotFocus;
-            if (eve != null)
+            var handler = GotFocus;
+            if (handler != null)
             {
-                eve(this, EventArgs.Empty);
+                handler(this, EventArgs.Empty);
             }
         }
 
         public event EventHandler Initialize;
         private void OnInitialize()
         {
-            var eve = Initialize;
-            if (eve != null)
+            var handler = Initialize;
+            if (handler != null)
             {
-                eve(this, EventArgs.Empty);
+                handler(this, EventArgs.Empty);
             }
         }
 
         public event EventHandler UnLoad;
         private void OnUnLoad()
         {
-            var eve = UnLoad;
-            if (eve != null)
+            var handler = UnLoad;
+            if (handler != null)
             {
-                eve(this, EventArgs.Empty);
+                handler(this, EventArgs.Empty);
             }
         }
 
         public event EventHandler Save;
         private void OnSave()
         {
-            var eve = Save;
-            if (eve != null)
+            var handler = Save;
+            if (handler != null)
             {
-                eve(this, EventArgs.Empty);
+                handler(this, EventArgs.Empty);
             }
         }
 
         public event EventHandler SaveAs;
         private void OnSaveAs()
         {
-            var eve = SaveAs;
-            if (eve != null)
+            var handler = SaveAs;
+            if (handler != null)
             {
-                eve(this, EventArgs.Empty);
+                handler(this, EventArgs.Empty);
             }
         }
 
         public event EventHandler<CYVODEX_CancelEventArgs> QueryUnload;
         private void OnQueryUnload(CYVODEX_CancelEventArgs e)
         {
-            var eve = QueryUnload;
-            if (eve != null)
+            var handler = QueryUnload;
+            if (handler != null)
             {
                 // The same args instance is passed to every subscribed handler, so changes made by
                 // one handler are visible to the handlers after it.
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler Paint;
         private void OnPaint()
         {
-            var eve = Paint;
-            if (eve != null)
+            var handler = Paint;
+            if (handler != null)
             {
-                eve(this, EventArgs.Empty);
+                handler(this, EventArgs.Empty);
             }
         }
 
         public event EventHandler<CYVODEX_CancelEventArgs> PaintBefore;
         private void OnPaintBefore(CYVODEX_CancelEventArgs e)
         {
-            var eve = PaintBefore;
-            if (eve != null)
+            var handler = PaintBefore;
+            if (handler != null)
             {
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler Click;
         private void OnClick()
         {
-            var eve = Click;
-            if (eve != null)
+            var handler = Click;
+            if (handler != null)
             {
-                eve(this, EventArgs.Empty);
+                handler(this, EventArgs.Empty);
             }
         }
 
         public event EventHandler DblClick;
         private void OnDblClick()
         {
-            var eve = DblClick;
-            if (eve != null)
+            var handler = DblClick;
+            if (handler != null)
             {
-                eve(this, EventArgs.Empty);
+                handler(this, EventArgs.Empty);
             }
         }
 
         public event EventHandler<CYVODEX_KeyEventArgs> KeyDown;
         private void OnKeyDown(CYVODEX_KeyEventArgs e)
         {
-            var eve = KeyDown;
-            if (eve != null)
+            var handler = KeyDown;
+            if (handler != null)
             {
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler<CYVODEX_KeyEventArgs> KeyUp;
         private void OnKeyUp(CYVODEX_KeyEventArgs e)
         {
-            var eve = KeyUp;
-            if (eve != null)
+            var handler = KeyUp;
+            if (handler != null)
             {
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler<CYVODEX_KeyEventArgs> KeyPress;
         private void OnKeyPress(CYVODEX_KeyEventArgs e)
         {
-            var eve = KeyPress;
-            if (eve != null)
+            var handler = KeyPress;
+            if (handler != null)
             {
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler<CYVODEX_MouseEventArgs> MouseDown;
         private void OnMouseDown(CYVODEX_MouseEventArgs e)
         {
-            var eve = MouseDown;
-            if (eve != null)
+            var handler = MouseDown;
+            if (handler != null)
             {
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler<CYVODEX_MouseEventArgs> MouseUp;
         private void OnMouseUp(CYVODEX_MouseEventArgs e)
         {
-            var eve = MouseUp;
-            if (eve != null)
+            var handler = MouseUp;
+            if (handler != null)
             {
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler<CYVODEX_MouseEventArgs> MouseMove;
         private void OnMouseMove(CYVODEX_MouseEventArgs e)
         {
-            var eve = MouseMove;
-            if (eve != null)
+            var handler = MouseMove;
+            if (handler != null)
             {
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler<CYVODEX_FormulaEventArgs> AddFormula;
         private void OnAddFormula(CYVODEX_FormulaEventArgs e)
         {
-            var eve = AddFormula;
-            if (eve != null)
+            var handler = AddFormula;
+            if (handler != null)
             {
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler<CYVODEX_FormulaEventArgs> RemoveFormula;
         private void OnRemoveFormula(CYVODEX_FormulaEventArgs e)
         {
-            var eve = RemoveFormula;
-            if (eve != null)
+            var handler = RemoveFormula;
+            if (handler != null)
             {
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler<CYVODEX_CursorMoveEventArgs> CursorMove;
         private void OnCursorMove(CYVODEX_CursorMoveEventArgs e)
         {
-            var eve = CursorMove;
-            if (eve != null)
+            var handler = CursorMove;
+            if (handler != null)
             {
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler<CYVODEX_ChangeStockEventArgs> ChangeStock;
         private void OnChangeStock(CYVODEX_ChangeStockEventArgs e)
         {
-            var eve = ChangeStock;
-            if (eve != null)
+            var handler = ChangeStock;
+            if (handler != null)
             {
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler<CYVODEX_ChangeStockEventArgs> TableChangeStock;
         private void OnTableChangeStock(CYVODEX_ChangeStockEventArgs e)
         {
-            var eve = TableChangeStock;
-            if (eve != null)
+            var handler = TableChangeStock;
+            if (handler != null)
             {
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler<CYVODEX_ChangeStockEventArgs> TableClickStock;
         private void OnTableClickStock(CYVODEX_ChangeStockEventArgs e)
         {
-            var eve = TableClickStock;
-            if (eve != null)
+            var handler = TableClickStock;
+            if (handler != null)
             {
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler<CYVODEX_TableEventArgs> TableSortOk;
         private void OnTableSortOk(CYVODEX_TableEventArgs e)
         {
-            var eve = TableSortOk;
-            if (eve != null)
+            var handler = TableSortOk;
+            if (handler != null)
             {
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler<CYVODEX_TableEventArgs> ClickHeader;
         private void OnClickHeader(CYVODEX_TableEventArgs e)
         {
-            var eve = ClickHeader;
-            if (eve != null)
+            var handler = ClickHeader;
+            if (handler != null)
             {
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler<CYVODEX_TableEventArgs> TableInited;
         private void OnTableInited(CYVODEX_TableEventArgs e)
         {
-            var eve = TableInited;
-            if (eve != null)
+            var handler = TableInited;
+            if (handler != null)
             {
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler<CYVODEX_TableEventArgs> RefurbishFinished;
         private void OnRefurbishFinished(CYVODEX_TableEventArgs e)
         {
-            var eve = RefurbishFinished;
-            if (eve != null)
+            var handler = RefurbishFinished;
+            if (handler != null)
             {
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler<CYVODEX_GridCalcEventArgs> CalcGridMaxMin;
         private void OnCalcGridMaxMin(CYVODEX_GridCalcEventArgs e)
         {
-            var eve = CalcGridMaxMin;
-            if (eve != null)
+            var handler = CalcGridMaxMin;
+            if (handler != null)
             {
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler<CYVODEX_GridCalcEventArgs> CalcData;
         private void OnCalcData(CYVODEX_GridCalcEventArgs e)
         {
-            var eve = CalcData;
-            if (eve != null)
+            var handler = CalcData;
+            if (handler != null)
             {
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler<CYVODEX_GridCalcEventArgs> CalcDataed;
         private void OnCalcDataed(CYVODEX_GridCalcEventArgs e)
         {
-            var eve = CalcDataed;
-            if (eve != null)
+            var handler = CalcDataed;
+            if (handler != null)
             {
-                eve(this, e);
+                handler(this, e);
             }
         }
 
         public event EventHandler StartTarder;
         private void OnStartTarder()
         {
-            var eve = StartTarder;
-            if (eve != null)
+            var handler = StartTarder;
+            if (handler != null)
             {
-                eve(this, EventArgs.Empty);
+                handler(this, EventArgs.Empty);
             }
         }
 
         public event EventHandler EndTarder;
         private void OnEndTarder()
         {
-            var eve = EndTarder;
-            if (eve != null)
+            var handler = EndTarder;
+            if (handler != null)
             {
-                eve(this, EventArgs.Empty);
+                handler(this, EventArgs.Empty);
             }
         }
     }

@@ -152,7 +152,7 @@ namespace FenroTor.Net
             {
                 // Any nonzero value from the component counts as true. Writes always send exactly
                 // 1 or 0.
-                return cyvodexObject.YAxis == 0 ? false : true;
+                return cyvodexObject.YAxis != 0;
             }
             set
             {
@@ -167,7 +167,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return cyvodexObject.XAxis == 0 ? false : true;
+                return cyvodexObject.XAxis != 0;
             }
             set
             {
@@ -182,7 +182,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return cyvodexObject.ShowXLine == 0 ? false : true;
+                return cyvodexObject.ShowXLine != 0;
             }
             set
             {
@@ -197,7 +197,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return cyvodexObject.ShowYLine == 0 ? false : true;
+                return cyvodexObject.ShowYLine != 0;
             }
             set
             {
@@ -212,7 +212,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return cyvodexObject.SyncAxis == 0 ? false : true;
+                return cyvodexObject.SyncAxis != 0;
             }
             set
             {
@@ -465,7 +465,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return cyvodexObject.IgnoreKeyMsg == 0 ? false : true;
+                return cyvodexObject.IgnoreKeyMsg != 0;
             }
             set
             {
@@ -539,7 +539,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return cyvodexObject.ShowButton == 0 ? false : true;
+                return cyvodexObject.ShowButton != 0;
             }
             set
             {
@@ -554,7 +554,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return cyvodexObject.MinuteGraph == 0 ? false : true;
+                return cyvodexObject.MinuteGraph != 0;
             }
             set
             {
@@ -569,7 +569,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return cyvodexObject.MustPower == 0 ? false : true;
+                return cyvodexObject.MustPower != 0;
             }
             set
             {
@@ -625,7 +625,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return cyvodexObject.ShowBandPrice == 0 ? false : true;
+                return cyvodexObject.ShowBandPrice != 0;
             }
             set
             {
@@ -640,7 +640,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return cyvodexObject.PriceReversal == 0 ? false : true;
+                return cyvodexObject.PriceReversal != 0;
             }
             set
             {
@@ -655,7 +655,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return cyvodexObject.CoordReversal == 0 ? false : true;
+                return cyvodexObject.CoordReversal != 0;
             }
             set
             {
@@ -670,7 +670,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return cyvodexObject.IsKXianBD == 0 ? false : true;
+                return cyvodexObject.IsKXianBD != 0;
             }
             set
             {
@@ -700,7 +700,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return cyvodexObject.LockStock == 0 ? false : true;
+                return cyvodexObject.LockStock != 0;
             }
             set
             {
@@ -715,7 +715,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return cyvodexObject.LockTimeSect == 0 ? false : true;
+                return cyvodexObject.LockTimeSect != 0;
             }
             set
             {
@@ -760,7 +760,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return cyvodexObject.LockTodayTimeSect == 0 ? false : true;
+                return cyvodexObject.LockTodayTimeSect != 0;
 
             }
             set
@@ -776,7 +776,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return cyvodexObject.LockYCoordinate == 0 ? false : true;
+                return cyvodexObject.LockYCoordinate != 0;
             }
             set
             {
@@ -791,7 +791,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return cyvodexObject.OrderMode == 0 ? false : true;
+                return cyvodexObject.OrderMode != 0;
             }
             set
             {
@@ -1022,11 +1022,11 @@ namespace FenroTor.Net
                     return null;
                 }
 
-                object cyvodexObj = cyvodexObject.GetSpliceGrid(index);
+                object grid = cyvodexObject.GetSpliceGrid(index);
                 // If the returned object is not an IGridRunTime, the cast throws. If it is null,
                 // the constructor throws ArgumentNullException. Both cases end in the catch and
                 // return null.
-                return (new CYVODEXGrid((IGridRunTime)cyvodexObj));
+                return new CYVODEXGrid((IGridRunTime)grid);
             }
             catch (Exception ex)
             {
@@ -1097,8 +1097,7 @@ namespace FenroTor.Net
         {
             try
             {
-                object cyvodexObj = cyvodexObject.GetMainGrid();
-                return (new CYVODEXGrid((IGridRunTime)cyvodexObj));
+                return new CYVODEXGrid((IGridRunTime)cyvodexObject.GetMainGrid());
             }
             catch (Exception ex)
             {
@@ -1115,8 +1114,7 @@ namespace FenroTor.Net
         {
             try
             {
-                object cyvodexObj = cyvodexObject.GetFont();
-                return (new CYVODEXGridFont((IGridFont)cyvodexObj));
+                return new CYVODEXGridFont((IGridFont)cyvodexObject.GetFont());
             }
             catch (Exception ex)
             {
@@ -1133,8 +1131,7 @@ namespace FenroTor.Net
         {
             try
             {
-                object cyvodexObj = cyvodexObject.GetListFont();
-                return (new CYVODEXGridFont((IGridFont)cyvodexObj));
+                return new CYVODEXGridFont((IGridFont)cyvodexObject.GetListFont());
             }
             catch (Exception ex)
             {
@@ -1187,8 +1184,7 @@ namespace FenroTor.Net
         {
             try
             {
-                object cyvodexObj = cyvodexObject.GetReportData();
-                return (new CYVODEXReportData((IReportData)cyvodexObj));
+                return new CYVODEXReportData((IReportData)cyvodexObject.GetReportData());
             }
             catch (Exception ex)
             {
@@ -1205,8 +1201,7 @@ namespace FenroTor.Net
         {
             try
             {
-                object cyvodexObj = cyvodexObject.GetMinuteData();
-                return (new CYVODEXMinuteData((IMinuteData)cyvodexObj));
+                return new CYVODEXMinuteData((IMinuteData)cyvodexObject.GetMinuteData());
             }
             catch (Exception ex)
             {
@@ -1223,8 +1218,7 @@ namespace FenroTor.Net
         {
             try
             {
-                object cyvodexObj = cyvodexObject.GetHistoryData();
-                return (new CYVODEXHistoryData((IHistoryData)cyvodexObj));
+                return new CYVODEXHistoryData((IHistoryData)cyvodexObject.GetHistoryData());
             }
             catch (Exception ex)
             {
@@ -1241,10 +1235,10 @@ namespace FenroTor.Net
         {
             try
             {
-                object cyvodexObj = cyvodexObject.GetMarketInfo();
+                object marketInfo = cyvodexObject.GetMarketInfo();
                 // The returned object must implement IMarketInfo, otherwise the cast throws and
                 // null is returned.
-                return (new CYVODEXMarket((IMarketInfo)cyvodexObj));
+                return new CYVODEXMarket((IMarketInfo)marketInfo);
             }
             catch (Exception ex)
             {
@@ -1877,8 +1871,7 @@ namespace FenroTor.Net
                     return null;
                 }
 
-                object cyvodexObj = cyvodexObject.GetFormulaByIndex(index);
-                return (new CYVODEXFormula((IFormulaRunTime)cyvodexObj));
+                return new CYVODEXFormula((IFormulaRunTime)cyvodexObject.GetFormulaByIndex(index));
             }
             catch (Exception ex)
             {
@@ -1904,8 +1897,7 @@ namespace FenroTor.Net
                 }
                 name = name.Trim();
 
-                object cyvodexObj = cyvodexObject.GetFormulaByName(name);
-                return (new CYVODEXFormula((IFormulaRunTime)cyvodexObj));
+                return new CYVODEXFormula((IFormulaRunTime)cyvodexObject.GetFormulaByName(name));
             }
             catch (Exception ex)
             {
@@ -2040,8 +2032,7 @@ namespace FenroTor.Net
         {
             try
             {
-                sbyte result = cyvodexObject.PtInGrid(x, y);
-                return result == 0 ? false : true;
+                return cyvodexObject.PtInGrid(x, y) != 0;
             }
             catch (Exception ex)
             {
@@ -2059,8 +2050,7 @@ namespace FenroTor.Net
             try
             {
                 // This maps the component's IsWindow result. Any nonzero value means true.
-                sbyte result = cyvodexObject.IsWindow();
-                return result == 0 ? false : true;
+                return cyvodexObject.IsWindow() != 0;
             }
             catch (Exception ex)
             {
@@ -2114,7 +2104,7 @@ namespace FenroTor.Net
         {
             try
             {
-                // Tick-based cycles are refused here before reaching the component.
+                // TickChart and MoreTicks are refused here before reaching the component.
                 if(newCycle == Enum_CYVODEX_Cycle.TickChart || newCycle == Enum_CYVODEX_Cycle.MoreTicks)
                 {
                     LastError = "周期类型无效";
@@ -2139,8 +2129,7 @@ namespace FenroTor.Net
         {
             try
             {
-                short result = cyvodexObject.IsTable();
-                return result == 0 ? false : true;
+                return cyvodexObject.IsTable() != 0;
             }
             catch (Exception ex)
             {
@@ -2157,10 +2146,10 @@ namespace FenroTor.Net
         {
             try
             {
-                object cyvodexObj = cyvodexObject.GetTable();
+                object table = cyvodexObject.GetTable();
                 // If the component returns something other than an ITable, the cast throws and
                 // null is returned.
-                return (new CYVODEXTable((ITable)cyvodexObj));
+                return new CYVODEXTable((ITable)table);
             }
             catch (Exception ex)
             {
@@ -2189,7 +2178,7 @@ namespace FenroTor.Net
         }
 
         /// <summary>
-        /// 根据数据的位置，在corIndex的scInfection范围内,绘制指定的标注,横屏竖屏均可使用
+        /// 根据数据的位置，在index的cycInfection范围内,绘制指定的标注,横屏竖屏均可使用
         /// </summary>
         /// <param name="index">开始的数据位置</param>
         /// <param name="markType">标记的类型</param>

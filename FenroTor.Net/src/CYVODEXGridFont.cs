@@ -61,7 +61,7 @@ namespace FenroTor.Net {
             set {
                 // The COM side stores flags as sbyte 1 or 0, and reading treats any nonzero value
                 // as true.
-                cyvodexObject.Bold = ( true == value ) ? (sbyte)1 : (sbyte)0 ;
+                cyvodexObject.Bold = value ? (sbyte)1 : (sbyte)0 ;
             }
         }
 
@@ -70,7 +70,7 @@ namespace FenroTor.Net {
                 return ( 0 != cyvodexObject.Italic ) ;
             }
             set {
-                cyvodexObject.Italic = ( true == value ) ? (sbyte)1 : (sbyte)0 ;
+                cyvodexObject.Italic = value ? (sbyte)1 : (sbyte)0 ;
             }
         }
 
@@ -79,7 +79,7 @@ namespace FenroTor.Net {
                 return ( 0 != cyvodexObject.Underline ) ;
             }
             set {
-                cyvodexObject.Underline = ( true == value ) ? (sbyte)1 : (sbyte)0 ;
+                cyvodexObject.Underline = value ? (sbyte)1 : (sbyte)0 ;
             }
         }
 
@@ -88,7 +88,7 @@ namespace FenroTor.Net {
                 return ( 0 != cyvodexObject.Strikethrough ) ;
             }
             set {
-                cyvodexObject.Strikethrough = ( true == value ) ? (sbyte)1 : (sbyte)0 ;
+                cyvodexObject.Strikethrough = value ? (sbyte)1 : (sbyte)0 ;
             }
         }
 

@@ -83,7 +83,7 @@ namespace FenroTor.Net
         public Boolean PYSupport
         {
             // The platform reports this flag as a number; any nonzero value counts as true.
-            get { return cyvodexObject.PYSupport == 0 ? false : true; }
+            get { return cyvodexObject.PYSupport != 0; }
         }
 
         //////////////////////////////////////////////////////////////////////////
@@ -106,7 +106,7 @@ namespace FenroTor.Net
         public Boolean RotativeBargain
         {
             // Nonzero means true, as with PYSupport.
-            get { return cyvodexObject.RotativeBargain == 0 ? false : true; }
+            get { return cyvodexObject.RotativeBargain != 0; }
         }
 
         //////////////////////////////////////////////////////////////////////////
@@ -114,7 +114,7 @@ namespace FenroTor.Net
         public Boolean BigVolume
         {
             // Nonzero means true.
-            get { return cyvodexObject.BigVolume == 0 ? false : true; }
+            get { return cyvodexObject.BigVolume != 0; }
         }
         //市场分组个数
         //只读
@@ -745,7 +745,7 @@ namespace FenroTor.Net
                 }
 
                 // Any nonzero value from the platform reads as true, not only 1.
-                return cyvodexObject.get_TypeGroupStat(index) == 0 ? false : true;
+                return cyvodexObject.get_TypeGroupStat(index) != 0;
             }
             catch (Exception ex)
             {

@@ -175,7 +175,7 @@ namespace FenroTor.Net
 
                 object obj = this.cyvodexObject.GetReportData(code, market);
                 // The terminal result is cast straight to IReportData. If the terminal returns
-                // null, the wrapper is built around null rather than returning null.
+                // null, the wrapper's constructor throws and the catch returns null.
                 return new CYVODEXReportData((IReportData)obj);
             }
             catch (Exception ex)
@@ -223,8 +223,7 @@ namespace FenroTor.Net
                 market = market.Trim();
                 // index is passed through unchecked, so the terminal's own bounds handling decides
                 // what an out-of-range index does.
-                object obj = this.cyvodexObject.GetReportDataByIndex(market, index);
-                return new CYVODEXReportData((IReportData)obj);
+                return new CYVODEXReportData((IReportData)this.cyvodexObject.GetReportDataByIndex(market, index));
             }
             catch (Exception ex)
             {
@@ -249,8 +248,7 @@ namespace FenroTor.Net
                 code = code.Trim();
                 market = market.Trim();
 
-                object obj = this.cyvodexObject.GetMinuteData(code, market);
-                return new CYVODEXMinuteData((IMinuteData)obj);
+                return new CYVODEXMinuteData((IMinuteData)this.cyvodexObject.GetMinuteData(code, market));
             }
             catch (Exception ex)
             {
@@ -266,7 +264,7 @@ namespace FenroTor.Net
         /// <param name="market">市场</param>
         /// <param name="cycleType">时间周期</param>
         /// <param name="count">数量，为 0 表示取全部</param>
-        /// <param name="cyleMore">附加周期 1, 5, 15, 30, 60, (分钟线有效)</param>
+        /// <param name="cycleMore">附加周期 1, 5, 15, 30, 60, (分钟线有效)</param>
         /// <returns>
         /// 返回 K 线数据，如果时间周期为如果时间周期为 6 返回日线数据，7 返回周线数据，8 返回月线数据，9 返回年线数据
         /// </returns>
@@ -317,8 +315,7 @@ namespace FenroTor.Net
                 code = code.Trim();
                 market = market.Trim();
 
-                object obj = this.cyvodexObject.GetMarketInfo(code, market);
-                return new CYVODEXMarket((IMarketInfo)obj);
+                return new CYVODEXMarket((IMarketInfo)this.cyvodexObject.GetMarketInfo(code, market));
             }
             catch (Exception ex)
             {
@@ -340,8 +337,7 @@ namespace FenroTor.Net
 
                 market = market.Trim();
 
-                object obj = this.cyvodexObject.GetMarketInfo2(market);
-                return new CYVODEXMarket((IMarketInfo)obj);
+                return new CYVODEXMarket((IMarketInfo)this.cyvodexObject.GetMarketInfo2(market));
             }
             catch (Exception ex)
             {
@@ -366,8 +362,7 @@ namespace FenroTor.Net
                 code = code.Trim();
                 market = market.Trim();
 
-                object obj = this.cyvodexObject.GetFincance(code, market);
-                return new CYVODEXFincance((IFincance)obj);
+                return new CYVODEXFincance((IFincance)this.cyvodexObject.GetFincance(code, market));
             }
             catch (Exception ex)
             {
@@ -395,8 +390,7 @@ namespace FenroTor.Net
                 market = market.Trim();
                 name = name.Trim();
 
-                short bl = this.cyvodexObject.AddStock(code, market, name);
-                return bl != 0;
+                return this.cyvodexObject.AddStock(code, market, name) != 0;
             }
             catch (Exception ex)
             {
@@ -421,8 +415,7 @@ namespace FenroTor.Net
                 code = code.Trim();
                 market = market.Trim();
 
-                short bl = this.cyvodexObject.IsExistStock(code, market);
-                return bl != 0;
+                return this.cyvodexObject.IsExistStock(code, market) != 0;
             }
             catch (Exception ex)
             {
@@ -446,8 +439,7 @@ namespace FenroTor.Net
                 if (index < 0 || index > cyvodexObject.MarketCount - 1) return null;
                 // The cast to short cannot overflow here, since index is already bounded by
                 // MarketCount.
-                object obj = this.cyvodexObject.GetMarketByIndex((short)index);
-                return new CYVODEXMarket((IMarketInfo)obj);
+                return new CYVODEXMarket((IMarketInfo)this.cyvodexObject.GetMarketByIndex((short)index));
             }
             catch (Exception ex)
             {

@@ -579,10 +579,10 @@ namespace FenroTor.Net
                     return null;
                 }
                 var r = cyvodexObject.get_IsBuy(index);
-                // Any nonzero short from the platform is folded to the direction at enum value 1,
-                // and only 0 maps to value 0. For example, a stored 1 and a stored -1 both read
-                // back as value 1, so the raw number is not kept.
-                return (Enum_CYVODEX_ForwardlyBuySellDirection)(r == 0 ? 0 : 1);
+                // Any nonzero short from the platform is folded to ForwardlyBuy, and only 0 maps
+                // to ForwardlySell. For example, a stored 1 and a stored -1 both read back as
+                // ForwardlyBuy, so the raw number is not kept.
+                return r == 0 ? Enum_CYVODEX_ForwardlyBuySellDirection.ForwardlySell : Enum_CYVODEX_ForwardlyBuySellDirection.ForwardlyBuy;
             }
             catch (Exception ex)
             {

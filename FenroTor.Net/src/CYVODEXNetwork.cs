@@ -407,9 +407,9 @@ namespace FenroTor.Net
         {
             // Copying the delegate first means a handler removed on another thread between the
             // null check and the call cannot cause a null invocation.
-            EventHandler<CYVODEX_NetworkRequestFormulaEventArgs> temp = RequestFormula;
-            if (temp != null)
-                temp(this, e);
+            EventHandler<CYVODEX_NetworkRequestFormulaEventArgs> handler = RequestFormula;
+            if (handler != null)
+                handler(this, e);
         }
         /// <summary>
         /// 服务器收到用户到达请求
@@ -422,9 +422,9 @@ namespace FenroTor.Net
         private void OnUserLogin(CYVODEX_NetworkUserLoginEventArgs e)
         {
             // Local copy of the delegate, for the same reason as in OnRequestFormula.
-            EventHandler<CYVODEX_NetworkUserLoginEventArgs> temp = UserLogin;
-            if (temp != null)
-                temp(this, e);
+            EventHandler<CYVODEX_NetworkUserLoginEventArgs> handler = UserLogin;
+            if (handler != null)
+                handler(this, e);
         }
         /// <summary>
         /// 服务器收到数据事件。
@@ -438,9 +438,9 @@ namespace FenroTor.Net
         {
             // Local copy of the delegate. With no subscribers, the by-ref result is returned
             // unchanged.
-            EventHandler<CYVODEX_NetworkUserReceiveEventArgs> temp = UserReceive;
-            if (temp != null)
-                temp(this, e);
+            EventHandler<CYVODEX_NetworkUserReceiveEventArgs> handler = UserReceive;
+            if (handler != null)
+                handler(this, e);
         }
         /// <summary>
         /// 服务器收到交易类型请求
@@ -452,9 +452,9 @@ namespace FenroTor.Net
         private void OnReceiveType(CYVODEX_NetworkReceiveTypeEventArgs e)
         {
             // Local copy of the delegate before invoking.
-            EventHandler<CYVODEX_NetworkReceiveTypeEventArgs> temp = ReceiveType;
-            if (temp != null)
-                temp(this, e);
+            EventHandler<CYVODEX_NetworkReceiveTypeEventArgs> handler = ReceiveType;
+            if (handler != null)
+                handler(this, e);
         }
 
         #endregion

@@ -109,8 +109,8 @@ namespace FenroTor.Net
         public bool OrderQueue
         {
             // The component stores the flag as a short; any non-zero value reads as true.
-            get { return this.cyvodexObject.OrderQueue == 0 ? false : true; }
-            set { this.cyvodexObject.OrderQueue = (short)(value == true ? 1 : 0); }
+            get { return this.cyvodexObject.OrderQueue != 0; }
+            set { this.cyvodexObject.OrderQueue = (short)(value ? 1 : 0); }
         }
 
         /// <summary>
@@ -265,7 +265,7 @@ namespace FenroTor.Net
 
                 // Buy is the component's long-opening call; the bool is sent as a short, 1 or 0,
                 // because the COM signature takes a short flag.
-                return this.cyvodexObject.Buy((short)priceType, volume, price, limitStopPrice, code, market, accountId, (short)(showConfirmMessageBox == true ? 1 : 0));
+                return this.cyvodexObject.Buy((short)priceType, volume, price, limitStopPrice, code, market, accountId, (short)(showConfirmMessageBox ? 1 : 0));
             }
             catch (Exception ex)
             {
@@ -313,7 +313,7 @@ namespace FenroTor.Net
 
                 // Sell is the component's long-closing call; arguments are normalized exactly as
                 // in BuyLong.
-                return this.cyvodexObject.Sell((short)priceType, volume, price, limitStopPrice, code, market, accountId, (short)(showConfirmMessageBox == true ? 1 : 0));
+                return this.cyvodexObject.Sell((short)priceType, volume, price, limitStopPrice, code, market, accountId, (short)(showConfirmMessageBox ? 1 : 0));
             }
             catch (Exception ex)
             {
@@ -361,7 +361,7 @@ namespace FenroTor.Net
 
                 // Short opening goes through the component's BuyShort method, with arguments
                 // normalized as in BuyLong.
-                return this.cyvodexObject.BuyShort((short)priceType, volume, price, limitStopPrice, code, market, accountId, (short)(showConfirmMessageBox == true ? 1 : 0));
+                return this.cyvodexObject.BuyShort((short)priceType, volume, price, limitStopPrice, code, market, accountId, (short)(showConfirmMessageBox ? 1 : 0));
             }
             catch (Exception ex)
             {
@@ -409,7 +409,7 @@ namespace FenroTor.Net
 
                 // Short closing goes through the component's SellShort method, with arguments
                 // normalized as in BuyLong.
-                return this.cyvodexObject.SellShort((short)priceType, volume, price, limitStopPrice, code, market, accountId, (short)(showConfirmMessageBox == true ? 1 : 0));
+                return this.cyvodexObject.SellShort((short)priceType, volume, price, limitStopPrice, code, market, accountId, (short)(showConfirmMessageBox ? 1 : 0));
             }
             catch (Exception ex)
             {
@@ -434,7 +434,7 @@ namespace FenroTor.Net
                     return false;
 
                 //判断操作是否成功
-                return this.cyvodexObject.CancelOrder(orderId) == 0 ? false : true;
+                return this.cyvodexObject.CancelOrder(orderId) != 0;
             }
             catch (Exception ex)
             {
@@ -1418,7 +1418,7 @@ namespace FenroTor.Net
                 if (string.IsNullOrWhiteSpace(accountId))
                     return false;
 
-                return this.cyvodexObject.IsAccount(accountId) == 0 ? false : true;
+                return this.cyvodexObject.IsAccount(accountId) != 0;
             }
             catch (Exception ex)
             {
@@ -1510,7 +1510,7 @@ namespace FenroTor.Net
                     return false;
 
                 //调用内部方法
-                return this.cyvodexObject.ModifyPassword(accountId, oldPassword, newPassword, (short)passwordType, (short)(showStatus == true ? 1 : 0)) == 0 ? false : true;
+                return this.cyvodexObject.ModifyPassword(accountId, oldPassword, newPassword, (short)passwordType, (short)(showStatus ? 1 : 0)) != 0;
             }
             catch (Exception ex)
             {
@@ -1535,7 +1535,7 @@ namespace FenroTor.Net
                 accountId = accountId.Trim();
 
                 //调用内部方法
-                return this.cyvodexObject.QuitAccount(accountId) == 0 ? false : true;
+                return this.cyvodexObject.QuitAccount(accountId) != 0;
             }
             catch (Exception ex)
             {
@@ -1557,7 +1557,7 @@ namespace FenroTor.Net
             try
             {
                 //调用内部方法
-                this.cyvodexObject.SetStopOrder((short)controlType, (short)(onOff == true ? 1 : 0), (short)parameterType, value);
+                this.cyvodexObject.SetStopOrder((short)controlType, (short)(onOff ? 1 : 0), (short)parameterType, value);
 
                 return Enum_FunctionResultState.NoError;
             }
@@ -1604,7 +1604,7 @@ namespace FenroTor.Net
                 accountId = accountId.Trim();
 
                 //调用内部方法
-                this.cyvodexObject.FutureToBank(accountId, bankIndex, bankPassword, accountPassword, money, (short)moneyType, (short)(showMessage == true ? 1 : 0));
+                this.cyvodexObject.FutureToBank(accountId, bankIndex, bankPassword, accountPassword, money, (short)moneyType, (short)(showMessage ? 1 : 0));
 
                 return Enum_FunctionResultState.NoError;
             }
@@ -1653,7 +1653,7 @@ namespace FenroTor.Net
                 accountId = accountId.Trim();
 
                 //调用内部方法
-                this.cyvodexObject.BankToFuture(accountId, bankIndex, bankPassword, accountPassword, money, (short)moneyType, (short)(showMessage == true ? 1 : 0));
+                this.cyvodexObject.BankToFuture(accountId, bankIndex, bankPassword, accountPassword, money, (short)moneyType, (short)(showMessage ? 1 : 0));
 
                 return Enum_FunctionResultState.NoError;
             }
@@ -1680,7 +1680,7 @@ namespace FenroTor.Net
                 else
                     accountId = accountId.Trim();
 
-                this.cyvodexObject.SetOpenStatus(accountId, (short)(onOff == true ? 1 : 0));
+                this.cyvodexObject.SetOpenStatus(accountId, (short)(onOff ? 1 : 0));
 
                 return Enum_FunctionResultState.NoError;
             }
@@ -1707,7 +1707,7 @@ namespace FenroTor.Net
                 else
                     accountId = accountId.Trim();
 
-                this.cyvodexObject.SetCloseStatus(accountId, (short)(onOff == true ? 1 : 0));
+                this.cyvodexObject.SetCloseStatus(accountId, (short)(onOff ? 1 : 0));
 
                 return Enum_FunctionResultState.NoError;
             }
@@ -1726,7 +1726,7 @@ namespace FenroTor.Net
         {
             CYVODEX_ModifyPasswordNotifyEventArgs e = new CYVODEX_ModifyPasswordNotifyEventArgs();
             // The component reports success as any non-zero short; only 0 means failure.
-            e.Result = result == 0 ? false : true;
+            e.Result = result != 0;
             e.ErrorString = status;
 
             this.OnModifyPasswordNotify(e);

@@ -50,9 +50,7 @@ namespace FenroTor.Net
         {
             get
             {
-                // The cast repeats the field's declared type and has no runtime effect; the same
-                // holds for every getter below.
-                return ((IReportData)cyvodexObject).Date;
+                return cyvodexObject.Date;
             }
         }
 
@@ -66,7 +64,7 @@ namespace FenroTor.Net
             {
                 // The source field is a float, so this Single getter matches the float getters
                 // around it; values with more than about seven significant digits lose precision.
-                return ((IReportData)cyvodexObject).LastClose;
+                return cyvodexObject.LastClose;
             }
         }
 
@@ -78,7 +76,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).LastOpen;
+                return cyvodexObject.LastOpen;
             }
         }
 
@@ -90,7 +88,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).LastHigh;
+                return cyvodexObject.LastHigh;
             }
         }
 
@@ -102,7 +100,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).LastLow;
+                return cyvodexObject.LastLow;
             }
         }
 
@@ -114,7 +112,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).Open;
+                return cyvodexObject.Open;
             }
         }
 
@@ -126,7 +124,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).High;
+                return cyvodexObject.High;
             }
         }
         
@@ -138,7 +136,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).Low;
+                return cyvodexObject.Low;
             }
         }
         
@@ -150,7 +148,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).NewPrice;
+                return cyvodexObject.NewPrice;
             }
         }
 
@@ -164,7 +162,7 @@ namespace FenroTor.Net
             {
                 // Large volumes arrive as float, so counts above 16,777,216 can no longer be held
                 // exactly; for example 16,777,217 reads back as 16,777,216.
-                return ((IReportData)cyvodexObject).Volume;
+                return cyvodexObject.Volume;
             }
         }
         
@@ -176,7 +174,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).OpenInt;
+                return cyvodexObject.OpenInt;
             }
         }
 
@@ -190,7 +188,7 @@ namespace FenroTor.Net
             {
                 // Turnover is also carried as float, so a large amount keeps only about seven
                 // significant digits.
-                return ((IReportData)cyvodexObject).Amount;
+                return cyvodexObject.Amount;
             }
         }
 
@@ -203,7 +201,7 @@ namespace FenroTor.Net
             get
             {
                 // Unlike the float fields around it, this count is passed through as int.
-                return ((IReportData)cyvodexObject).Qt;
+                return cyvodexObject.Qt;
             }
         }
 
@@ -215,7 +213,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).VQt;
+                return cyvodexObject.VQt;
             }
         }
 
@@ -227,7 +225,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).AveragePrice;
+                return cyvodexObject.AveragePrice;
             }
         }
 
@@ -239,7 +237,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).BuyPrice1;
+                return cyvodexObject.BuyPrice1;
             }
         }
 
@@ -251,7 +249,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).BuyPrice2;
+                return cyvodexObject.BuyPrice2;
             }
         }
 
@@ -263,7 +261,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).BuyPrice3;
+                return cyvodexObject.BuyPrice3;
             }
         }
 
@@ -275,7 +273,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).BuyPrice4;
+                return cyvodexObject.BuyPrice4;
             }
         }
 
@@ -287,7 +285,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).BuyPrice5;
+                return cyvodexObject.BuyPrice5;
             }
         }
 
@@ -299,7 +297,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).BuyVolume1;
+                return cyvodexObject.BuyVolume1;
             }
         }
 
@@ -311,7 +309,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).BuyVolume2;
+                return cyvodexObject.BuyVolume2;
             }
         }
 
@@ -323,7 +321,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).BuyVolume3;
+                return cyvodexObject.BuyVolume3;
             }
         }
 
@@ -335,7 +333,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).BuyVolume4;
+                return cyvodexObject.BuyVolume4;
             }
         }
 
@@ -347,7 +345,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).BuyVolume5;
+                return cyvodexObject.BuyVolume5;
             }
         }
 
@@ -359,7 +357,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).SellPrice1;
+                return cyvodexObject.SellPrice1;
             }
         }
 
@@ -371,7 +369,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).SellPrice2;
+                return cyvodexObject.SellPrice2;
             }
         }
 
@@ -383,7 +381,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).SellPrice3;
+                return cyvodexObject.SellPrice3;
             }
         }
 
@@ -395,7 +393,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).SellPrice4;
+                return cyvodexObject.SellPrice4;
             }
         }
 
@@ -407,7 +405,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).SellPrice5;
+                return cyvodexObject.SellPrice5;
             }
         }
 
@@ -419,7 +417,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).SellVolume1;
+                return cyvodexObject.SellVolume1;
             }
         }
 
@@ -431,7 +429,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).SellVolume2;
+                return cyvodexObject.SellVolume2;
             }
         }
 
@@ -443,7 +441,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).SellVolume3;
+                return cyvodexObject.SellVolume3;
             }
         }
 
@@ -455,7 +453,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).SellVolume4;
+                return cyvodexObject.SellVolume4;
             }
         }
 
@@ -467,7 +465,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).SellVolume5;
+                return cyvodexObject.SellVolume5;
             }
         }
 
@@ -479,7 +477,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).VolumeNow;
+                return cyvodexObject.VolumeNow;
             }
         }
 
@@ -490,7 +488,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).AmountNow;
+                return cyvodexObject.AmountNow;
             }
         }
 
@@ -501,7 +499,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).BuyVol;
+                return cyvodexObject.BuyVol;
             }
         }
 
@@ -512,7 +510,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).SellVol;
+                return cyvodexObject.SellVol;
             }
         }
 
@@ -526,7 +524,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).FiveDayAverage;
+                return cyvodexObject.FiveDayAverage;
             }
         }
 
@@ -537,7 +535,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).StockName;
+                return cyvodexObject.StockName;
             }
         }
 
@@ -548,7 +546,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).Label;
+                return cyvodexObject.Label;
             }
         }
 
@@ -559,7 +557,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).MarketName;
+                return cyvodexObject.MarketName;
             }
         }
 
@@ -570,7 +568,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).LastJieSuan;
+                return cyvodexObject.LastJieSuan;
             }
         }
 
@@ -581,7 +579,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).LastOI;
+                return cyvodexObject.LastOI;
             }
         }
 
@@ -592,7 +590,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).UpperLimitPrice;
+                return cyvodexObject.UpperLimitPrice;
             }
         }
 
@@ -603,7 +601,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).LowerLimitPrice;
+                return cyvodexObject.LowerLimitPrice;
             }
         }
 
@@ -616,7 +614,7 @@ namespace FenroTor.Net
             {
                 // The underlying field is numeric; any non-zero value reads as true, so 1 and -1
                 // both mean a main contract.
-                return ((IReportData)cyvodexObject).IsMainInstrument != 0;
+                return cyvodexObject.IsMainInstrument != 0;
             }
         }
         
@@ -627,7 +625,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).BuyAmount;
+                return cyvodexObject.BuyAmount;
             }
         }
         
@@ -638,7 +636,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).SellAmount;
+                return cyvodexObject.SellAmount;
             }
         }
         
@@ -649,7 +647,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).Poweru;
+                return cyvodexObject.Poweru;
             }
         }
         
@@ -660,7 +658,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).Powerd;
+                return cyvodexObject.Powerd;
             }
         }
         
@@ -671,7 +669,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).BuyQt;
+                return cyvodexObject.BuyQt;
             }
         }
         
@@ -682,7 +680,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).SellQt;
+                return cyvodexObject.SellQt;
             }
         }
         
@@ -693,7 +691,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).BorNum;
+                return cyvodexObject.BorNum;
             }
         }
         
@@ -704,7 +702,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).SorNum;
+                return cyvodexObject.SorNum;
             }
         }
         
@@ -717,7 +715,7 @@ namespace FenroTor.Net
             {
                 // Only the exact value 1 maps to ForwardlyBuy; 0 and every other value, including
                 // unexpected ones, map to ForwardlySell.
-                return ((IReportData)cyvodexObject).OrnumType == 1 ? Enum_CYVODEX_ForwardlyBuySellDirection.ForwardlyBuy : Enum_CYVODEX_ForwardlyBuySellDirection.ForwardlySell;
+                return cyvodexObject.OrnumType == 1 ? Enum_CYVODEX_ForwardlyBuySellDirection.ForwardlyBuy : Enum_CYVODEX_ForwardlyBuySellDirection.ForwardlySell;
             }
         }
         
@@ -728,7 +726,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickUp0;
+                return cyvodexObject.TickUp0;
             }
         }
         
@@ -739,7 +737,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickDown0;
+                return cyvodexObject.TickDown0;
             }
         }
         
@@ -750,7 +748,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickEqual0;
+                return cyvodexObject.TickEqual0;
             }
         }
         
@@ -761,7 +759,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickUa0;
+                return cyvodexObject.TickUa0;
             }
         }
         
@@ -772,7 +770,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickDa0;
+                return cyvodexObject.TickDa0;
             }
         }
         
@@ -783,7 +781,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickEa0;
+                return cyvodexObject.TickEa0;
             }
         }
         
@@ -794,7 +792,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).Tick1;
+                return cyvodexObject.Tick1;
             }
         }
         
@@ -805,7 +803,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickUp1;
+                return cyvodexObject.TickUp1;
             }
         }
         
@@ -816,7 +814,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickDown1;
+                return cyvodexObject.TickDown1;
             }
         }
         
@@ -827,7 +825,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickEqual1;
+                return cyvodexObject.TickEqual1;
             }
         }
         
@@ -838,7 +836,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).Ticka1;
+                return cyvodexObject.Ticka1;
             }
         }
         
@@ -849,7 +847,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickUa1;
+                return cyvodexObject.TickUa1;
             }
         }
         
@@ -860,7 +858,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickDa1;
+                return cyvodexObject.TickDa1;
             }
         }
         
@@ -871,7 +869,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickEa1;
+                return cyvodexObject.TickEa1;
             }
         }
         
@@ -882,7 +880,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).Tick2;
+                return cyvodexObject.Tick2;
             }
         }
         
@@ -893,7 +891,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickUp2;
+                return cyvodexObject.TickUp2;
             }
         }
         
@@ -904,7 +902,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickDown2;
+                return cyvodexObject.TickDown2;
             }
         }
         
@@ -915,7 +913,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickEqual2;
+                return cyvodexObject.TickEqual2;
             }
         }
         
@@ -926,7 +924,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).Ticka2;
+                return cyvodexObject.Ticka2;
             }
         }
         
@@ -937,7 +935,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickUa2;
+                return cyvodexObject.TickUa2;
             }
         }
         
@@ -948,7 +946,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickDa2;
+                return cyvodexObject.TickDa2;
             }
         }
         
@@ -959,7 +957,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickEa2;
+                return cyvodexObject.TickEa2;
             }
         }
         
@@ -970,7 +968,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).Tick3;
+                return cyvodexObject.Tick3;
             }
         }
         
@@ -981,7 +979,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickUp3;
+                return cyvodexObject.TickUp3;
             }
         }
         
@@ -992,7 +990,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickDown3;
+                return cyvodexObject.TickDown3;
             }
         }
         
@@ -1003,7 +1001,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickEqual3;
+                return cyvodexObject.TickEqual3;
             }
         }
         
@@ -1014,7 +1012,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).Ticka3;
+                return cyvodexObject.Ticka3;
             }
         }
         
@@ -1025,7 +1023,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickUa3;
+                return cyvodexObject.TickUa3;
             }
         }
         
@@ -1036,7 +1034,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickDa3;
+                return cyvodexObject.TickDa3;
             }
         }
         
@@ -1047,7 +1045,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickEa3;
+                return cyvodexObject.TickEa3;
             }
         }
         
@@ -1058,7 +1056,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).Tick4;
+                return cyvodexObject.Tick4;
             }
         }
         
@@ -1069,7 +1067,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickUp4;
+                return cyvodexObject.TickUp4;
             }
         }
         
@@ -1080,7 +1078,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickDown4;
+                return cyvodexObject.TickDown4;
             }
         }
         
@@ -1091,7 +1089,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickEqual4;
+                return cyvodexObject.TickEqual4;
             }
         }
         
@@ -1102,7 +1100,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).Ticka4;
+                return cyvodexObject.Ticka4;
             }
         }
         
@@ -1113,7 +1111,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickUa4;
+                return cyvodexObject.TickUa4;
             }
         }
         
@@ -1124,7 +1122,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickDa4;
+                return cyvodexObject.TickDa4;
             }
         }
         
@@ -1135,7 +1133,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickEa4;
+                return cyvodexObject.TickEa4;
             }
         }
         
@@ -1146,7 +1144,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).Tick5;
+                return cyvodexObject.Tick5;
             }
         }
         
@@ -1157,7 +1155,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickUp5;
+                return cyvodexObject.TickUp5;
             }
         }
         
@@ -1168,7 +1166,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickDown5;
+                return cyvodexObject.TickDown5;
             }
         }
         
@@ -1179,7 +1177,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickEqual5;
+                return cyvodexObject.TickEqual5;
             }
         }
         
@@ -1190,7 +1188,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).Ticka5;
+                return cyvodexObject.Ticka5;
             }
         }
         
@@ -1201,7 +1199,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickUa5;
+                return cyvodexObject.TickUa5;
             }
         }
         
@@ -1212,7 +1210,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickDa5;
+                return cyvodexObject.TickDa5;
             }
         }
         
@@ -1223,7 +1221,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickEa5;
+                return cyvodexObject.TickEa5;
             }
         }
         
@@ -1234,7 +1232,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).Tick6;
+                return cyvodexObject.Tick6;
             }
         }
         
@@ -1245,7 +1243,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickUp6;
+                return cyvodexObject.TickUp6;
             }
         }
         
@@ -1256,7 +1254,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickDown6;
+                return cyvodexObject.TickDown6;
             }
         }
         
@@ -1267,7 +1265,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickEqual6;
+                return cyvodexObject.TickEqual6;
             }
         }
         
@@ -1278,7 +1276,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).Ticka6;
+                return cyvodexObject.Ticka6;
             }
         }
         
@@ -1289,7 +1287,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickUa6;
+                return cyvodexObject.TickUa6;
             }
         }
         
@@ -1300,7 +1298,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickDa6;
+                return cyvodexObject.TickDa6;
             }
         }
         
@@ -1311,7 +1309,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((IReportData)cyvodexObject).TickEa6;
+                return cyvodexObject.TickEa6;
             }
         }
 
@@ -1323,7 +1321,7 @@ namespace FenroTor.Net
             get
             {
                 // Any non-zero value counts as synthesized data.
-                return ((IReportData)cyvodexObject).IsVirtualData != 0;
+                return cyvodexObject.IsVirtualData != 0;
             }
         }
 
@@ -1335,7 +1333,7 @@ namespace FenroTor.Net
             get
             {
                 // Any non-zero value counts as a buy.
-                return ((IReportData)cyvodexObject).IsBuy != 0;
+                return cyvodexObject.IsBuy != 0;
             }
         }
 

@@ -46,7 +46,7 @@ namespace FenroTor.Net
             // refresh with no caching.
             get
             {
-                return ((ITable)cyvodexObject).RowCount;
+                return cyvodexObject.RowCount;
             }
         }
 
@@ -57,7 +57,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((ITable)cyvodexObject).ColCount;
+                return cyvodexObject.ColCount;
             }
         }
 
@@ -68,7 +68,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((ITable)cyvodexObject).Name;
+                return cyvodexObject.Name;
             }
         }
 
@@ -79,7 +79,7 @@ namespace FenroTor.Net
         {
             get
             {
-                return ((ITable)cyvodexObject).BlockName;
+                return cyvodexObject.BlockName;
             }
         }
 
@@ -92,7 +92,7 @@ namespace FenroTor.Net
             {
                 // The raw value is cast without a range check; a value outside the enum passes
                 // through as an undefined Enum_CYVODEX_BlockType.
-                return (Enum_CYVODEX_BlockType)((ITable)cyvodexObject).BlockType;
+                return (Enum_CYVODEX_BlockType)cyvodexObject.BlockType;
             }
         }
 
@@ -130,7 +130,7 @@ namespace FenroTor.Net
                     // tell a bad index apart from a COM failure only by checking LastError.
                     return null;
                 }
-                return (Enum_CYVODEX_TableItemType)((ITable)cyvodexObject).get_ItemType(row, column);
+                return (Enum_CYVODEX_TableItemType)cyvodexObject.get_ItemType(row, column);
             }
             catch (Exception ex)
             {
@@ -155,7 +155,7 @@ namespace FenroTor.Net
                 {
                     return null;
                 }
-                return ((ITable)cyvodexObject).GetItemText(row, column);
+                return cyvodexObject.GetItemText(row, column);
             }
             catch (Exception ex)
             {
@@ -181,7 +181,7 @@ namespace FenroTor.Net
                     // Unlike an exception, this path leaves LastError unchanged.
                     return float.MinValue;
                 }
-                return ((ITable)cyvodexObject).GetItemValue(row, column);
+                return cyvodexObject.GetItemValue(row, column);
             }
             catch (Exception ex)
             {
@@ -215,7 +215,7 @@ namespace FenroTor.Net
                 // stored as "12.5".
                 text = text.Trim();
 
-                ((ITable)cyvodexObject).SetItemText(row, column, text);
+                cyvodexObject.SetItemText(row, column, text);
                 return Enum_FunctionResultState.NoError;
             }
             catch (Exception ex)
@@ -240,7 +240,7 @@ namespace FenroTor.Net
                 {
                     return Enum_FunctionResultState.ParameterError;
                 }
-                ((ITable)cyvodexObject).SetItemValue(row, column, value);
+                cyvodexObject.SetItemValue(row, column, value);
 
                 return Enum_FunctionResultState.NoError;
             }
@@ -259,7 +259,7 @@ namespace FenroTor.Net
         {
             try
             {
-                ((ITable)cyvodexObject).Refurbish();
+                cyvodexObject.Refurbish();
                 return Enum_FunctionResultState.NoError;
             }
             catch (Exception ex)
@@ -286,7 +286,7 @@ namespace FenroTor.Net
                 {
                     return Enum_FunctionResultState.ParameterError;
                 }
-                ((ITable)cyvodexObject).SortCol(column, (Int16)sortType);
+                cyvodexObject.SortCol(column, (Int16)sortType);
                 return Enum_FunctionResultState.NoError;
             }
             catch (Exception ex)
@@ -317,7 +317,7 @@ namespace FenroTor.Net
                 // Trimming happens after the blank check, so the name passed on is never empty.
                 name = name.Trim();
 
-                ((ITable)cyvodexObject).SwitchBlock(name, (Int16)blockType);
+                cyvodexObject.SwitchBlock(name, (Int16)blockType);
                 return Enum_FunctionResultState.NoError;
             }
             catch (Exception ex)
@@ -335,7 +335,7 @@ namespace FenroTor.Net
         {
             try
             {
-                ((ITable)cyvodexObject).ClearAllSelected();
+                cyvodexObject.ClearAllSelected();
                 return Enum_FunctionResultState.NoError;
             }
             catch (Exception ex)
@@ -360,7 +360,7 @@ namespace FenroTor.Net
                 {
                     return Enum_FunctionResultState.ParameterError;
                 }
-                ((ITable)cyvodexObject).SetSelectedRow(row);
+                cyvodexObject.SetSelectedRow(row);
                 return Enum_FunctionResultState.NoError;
             }
             catch (Exception ex)
@@ -383,7 +383,7 @@ namespace FenroTor.Net
                 {
                     return Enum_FunctionResultState.ParameterError;
                 }
-                ((ITable)cyvodexObject).EnsureVisible(row);
+                cyvodexObject.EnsureVisible(row);
                 return Enum_FunctionResultState.NoError;
             }
             catch (Exception ex)
@@ -408,7 +408,7 @@ namespace FenroTor.Net
                 }
                 // GetReportData returns an untyped object; the cast throws InvalidCastException if
                 // it is not an IReportData, and that is caught below.
-                var obj = ((ITable)cyvodexObject).GetReportData(row);
+                var obj = cyvodexObject.GetReportData(row);
                 // A null record from COM makes the CYVODEXReportData constructor throw
                 // ArgumentNullException, which is caught below, so the caller gets null with
                 // LastError set.
@@ -431,8 +431,7 @@ namespace FenroTor.Net
             {
                 // The grid is not cached; each call wraps a newly fetched COM object, and a failed
                 // cast returns null with LastError set.
-                var obj = ((ITable)cyvodexObject).GetGrid();
-                return new CYVODEXGrid((IGridRunTime)obj);
+                return new CYVODEXGrid((IGridRunTime)cyvodexObject.GetGrid());
             }
             catch (Exception ex)
             {
