@@ -301,6 +301,21 @@ namespace FenroTor
         }
     }
 
+    internal sealed partial class IIVBSOrderEvents_EventProvider
+    {
+        ~IIVBSOrderEvents_EventProvider()
+        {
+            Teardown();
+        }
+
+        private void Teardown()
+        {
+            EventProviderTeardown.Run(m_ConnectionPoint, m_aEventSinkHelpers, helper => ((IIVBSOrderEvents_SinkHelper)helper).m_dwCookie);
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
+        }
+    }
+
     internal sealed partial class IMarketBufferEvents_EventProvider
     {
         ~IMarketBufferEvents_EventProvider()

@@ -44,7 +44,7 @@ namespace FenroTor
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x49)]
         void InvertRect(short x1, short y1, short x2, short y2);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x4a)]
-        void DrawArc(short x1, short y1, short x2, short y2, short x3, short y3, short x4, short y5, [MarshalAs(UnmanagedType.Struct)] object Color, [MarshalAs(UnmanagedType.Struct)] object Width, [MarshalAs(UnmanagedType.Struct)] object Style);
+        void DrawArc(short x1, short y1, short x2, short y2, short x3, short y3, short x4, short y4, [MarshalAs(UnmanagedType.Struct)] object Color, [MarshalAs(UnmanagedType.Struct)] object Width, [MarshalAs(UnmanagedType.Struct)] object Style);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x4b)]
         void DrawRect(short x1, short y1, short x2, short y2, [MarshalAs(UnmanagedType.Struct)] object Color, [MarshalAs(UnmanagedType.Struct)] object Empty, [MarshalAs(UnmanagedType.Struct)] object Width, [MarshalAs(UnmanagedType.Struct)] object Style);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x4c)]
@@ -94,7 +94,7 @@ namespace FenroTor
         [DispId(0x62), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void ReInitFormula();
         [DispId(0x63), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void FrameToGrid([ComAliasName("stdole.OLE_XPOS_PIXELS")] int x1, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y1, [MarshalAs(UnmanagedType.Struct)] ref object x2, [MarshalAs(UnmanagedType.Struct)] ref object y3);
+        void FrameToGrid([ComAliasName("stdole.OLE_XPOS_PIXELS")] int x1, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y1, [MarshalAs(UnmanagedType.Struct)] ref object x2, [MarshalAs(UnmanagedType.Struct)] ref object y2);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(100)]
         void GridToFrame([ComAliasName("stdole.OLE_XPOS_PIXELS")] int x1, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y1, [MarshalAs(UnmanagedType.Struct)] ref object x2, [MarshalAs(UnmanagedType.Struct)] ref object y2);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x65)]

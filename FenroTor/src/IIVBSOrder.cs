@@ -83,7 +83,7 @@ namespace FenroTor
         /// derived from the member's position; keep it as it stands.
         /// </summary>
         [DispId(0x2c)]
-        int get_TradeCount2([MarshalAs(UnmanagedType.Struct)] object Accunt);
+        int get_TradeCount2([MarshalAs(UnmanagedType.Struct)] object Account);
         /// <summary>
         /// Same layout as TradeDetalied plus Kaiping, with Account passed by value instead of as a
         /// ref result.

@@ -117,7 +117,7 @@ namespace FenroTor
         [DispId(0x2c)]
         [SpecialName]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern int get_TradeCount2([MarshalAs(UnmanagedType.Struct)] object Accunt);
+        public virtual extern int get_TradeCount2([MarshalAs(UnmanagedType.Struct)] object Account);
         [DispId(30)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short TradeDetalied2(int Index, [MarshalAs(UnmanagedType.Struct)] ref object Date, [MarshalAs(UnmanagedType.Struct)] ref object Code, [MarshalAs(UnmanagedType.Struct)] ref object Market, [MarshalAs(UnmanagedType.Struct)] ref object OrderType, [MarshalAs(UnmanagedType.Struct)] ref object Action, [MarshalAs(UnmanagedType.Struct)] ref object Price, [MarshalAs(UnmanagedType.Struct)] ref object Volume, [MarshalAs(UnmanagedType.Struct)] ref object Kaiping, [MarshalAs(UnmanagedType.Struct)] object Account);

@@ -99,7 +99,7 @@ namespace FenroTor
 	/// Maps .NET event add/remove on the order events onto COM connection-point Advise/Unadvise,
 	/// one sink helper per added handler.
 	/// </summary>
-	internal sealed class IIVBSOrderEvents_EventProvider:IIVBSOrderEvents_Event,IDisposable
+	internal sealed partial class IIVBSOrderEvents_EventProvider:IIVBSOrderEvents_Event,IDisposable
 	{
 	
 		public IIVBSOrderEvents_EventProvider(object RCWObj)
@@ -113,18 +113,6 @@ namespace FenroTor
 		{
 			this.Teardown();
 			GC.SuppressFinalize(this);
-		}
-
-		~IIVBSOrderEvents_EventProvider()
-		{
-			this.Teardown();
-		}
-
-		private void Teardown()
-		{
-			EventProviderTeardown.Run(m_ConnectionPoint,m_aEventSinkHelpers,helper=>((IIVBSOrderEvents_SinkHelper) helper).m_dwCookie);
-			m_ConnectionPoint=null;
-			m_aEventSinkHelpers=null;
 		}
 
 		private void Init()
