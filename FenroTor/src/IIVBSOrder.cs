@@ -109,7 +109,7 @@ namespace FenroTor
         [DispId(0x23)]
         short QuitAccount([MarshalAs(UnmanagedType.BStr)] string Account);
         [DispId(0x24)]
-        void SetStopOrder(short D1, short D2, short D3, float D4);
+        void SetStopOrder(short ControlType, short OnOff, short ParameterType, float Value);
         /// <summary>
         /// Returned as an OLE DATE and converted by interop to DateTime, so it carries no time
         /// zone.

@@ -142,12 +142,12 @@ namespace FenroTor
         [DispId(0x23)]
         public virtual extern short QuitAccount([MarshalAs(UnmanagedType.BStr)] string Account);
         /// <summary>
-        /// SetStopOrder takes three shorts and a float whose meaning is not stated here. Pass them
-        /// in the same order the terminal expects, because the names give no hint.
+        /// SetStopOrder takes the control type, an on/off flag (1 or 0), the parameter type and its
+        /// value, in that order.
         /// </summary>
         [DispId(0x24)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern void SetStopOrder(short D1, short D2, short D3, float D4);
+        public virtual extern void SetStopOrder(short ControlType, short OnOff, short ParameterType, float Value);
         /// <summary>
         /// Returning DateTime relies on interop converting an OLE DATE into a .NET DateTime.
         /// </summary>
