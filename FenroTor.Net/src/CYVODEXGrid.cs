@@ -1623,9 +1623,9 @@ namespace FenroTor.Net
                 // from 80 and to 20 are sent as 20 and 80.
                 if (from > to)
                 {
-                    short cc = from;
+                    short temp = from;
                     from = to;
-                    to = cc;
+                    to = temp;
                 }
 
                 if (width < 1)

@@ -865,10 +865,10 @@ namespace FenroTor.Net {
 	        		        		
 	        	// The cycle enum is cast to Int16, so its underlying values must match the cycle
 	        	// numbers the COM SaveData expects.
-	        	short		tmpVal = cyvodexObject.SaveData( code , market , (Int16) saveCycleType ) ;
+	        	short		saved = cyvodexObject.SaveData( code , market , (Int16) saveCycleType ) ;
 				// COM returns nonzero for success; zero becomes Unknown without setting
 				// LastError, so LastError may still hold an older message.
-				return ( tmpVal != 0 ) ? Enum_FunctionResultState.NoError : Enum_FunctionResultState.Unknown;
+				return ( saved != 0 ) ? Enum_FunctionResultState.NoError : Enum_FunctionResultState.Unknown;
         	}
         	catch ( Exception ex ) {
 		        LastError = ex.Message;

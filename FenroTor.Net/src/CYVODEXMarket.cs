@@ -186,9 +186,8 @@ namespace FenroTor.Net
         {
             // After this call every property throws NullReferenceException, because properties do
             // not catch. Get and set methods catch it instead: they store its message in LastError
-            // and return their failure value. The one exception is an index check that fails
-            // first, because that check reads TypeGroupCount, GarbageCodeCount or TimeSectCount,
-            // which then throws inside the try.
+            // and return their failure value. That holds for their index checks too: reading
+            // TypeGroupCount, GarbageCodeCount or TimeSectCount throws inside the try.
             cyvodexObject = null;
         }
 

@@ -578,11 +578,11 @@ namespace FenroTor.Net
                     // LastError holds the reason.
                     return null;
                 }
-                var r = cyvodexObject.get_IsBuy(index);
+                var isBuy = cyvodexObject.get_IsBuy(index);
                 // Any nonzero short from the platform is folded to ForwardlyBuy, and only 0 maps
                 // to ForwardlySell. For example, a stored 1 and a stored -1 both read back as
                 // ForwardlyBuy, so the raw number is not kept.
-                return r == 0 ? Enum_CYVODEX_ForwardlyBuySellDirection.ForwardlySell : Enum_CYVODEX_ForwardlyBuySellDirection.ForwardlyBuy;
+                return isBuy == 0 ? Enum_CYVODEX_ForwardlyBuySellDirection.ForwardlySell : Enum_CYVODEX_ForwardlyBuySellDirection.ForwardlyBuy;
             }
             catch (Exception ex)
             {

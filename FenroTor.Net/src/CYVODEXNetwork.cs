@@ -126,11 +126,11 @@ namespace FenroTor.Net
         {
             try
             {
-                var res = cyvodexObject.Create();
+                var created = cyvodexObject.Create();
                 // The COM call reports success as nonzero. For example, 1 maps to NoError and 0
                 // maps to CatchedError. A zero result records no LastError, so the message may
                 // describe an older failure.
-                return res != 0x0 ? Enum_FunctionResultState.NoError : Enum_FunctionResultState.CatchedError;
+                return created != 0x0 ? Enum_FunctionResultState.NoError : Enum_FunctionResultState.CatchedError;
             }
             catch (Exception ex)
             {
