@@ -266,7 +266,7 @@ namespace FenroTor.Net
         /// <param name="count">数量，为 0 表示取全部</param>
         /// <param name="cycleMore">附加周期 1, 5, 15, 30, 60, (分钟线有效)</param>
         /// <returns>
-        /// 返回 K 线数据，如果时间周期为如果时间周期为 6 返回日线数据，7 返回周线数据，8 返回月线数据，9 返回年线数据
+        /// 返回 K 线数据，时间周期为 Day 返回日线数据，Week 返回周线数据，Month 返回月线数据，Year 返回年线数据
         /// </returns>
         public CYVODEXHistoryData GetHistoryData(string code, string market, Enum_CYVODEX_Cycle cycleType,
             int count = 0, int cycleMore = 0)

@@ -3,8 +3,9 @@ namespace FenroTor
     using System;
     using System.Runtime.InteropServices;
 
-    // Coclass interfaces: each stands for its coclass, carries the GUID of its default
-    // dispatch interface, and joins that interface with, where it has them, its events.
+    // Coclass interfaces: each stands for its coclass where there is one, carries the GUID of
+    // its default dispatch interface (IDispatch's own where none is known), and joins that
+    // interface with, where it has them, its events.
     [ComImport, Guid("04027321-30B1-4AD5-ABB8-65E045BEAFF2"), CoClass(typeof(ArrayClass))]
     public interface Array : IIArray {}
 

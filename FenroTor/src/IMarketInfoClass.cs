@@ -5,9 +5,9 @@ namespace FenroTor
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The runtime supplies every body here through the COM object, so each member's DispId,
-    /// parameter order and types must match the host's type library exactly. Editing a signature
-    /// breaks calls without any compile error.
+    /// The runtime supplies every body here through the COM object, so each member's DispId (or,
+    /// where it has none, its name), parameter order and types must match the host's type
+    /// library exactly. Editing a signature breaks calls without any compile error.
     /// </summary>
     [ComImport, Guid("EDFB231F-D581-40E4-8F84-A43DB399CA6F"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("FenroTor.IIMarketInfoEvents\0\0")]
     public class IMarketInfoClass : IIMarketInfo, IMarketInfo, IIMarketInfoEvents_Event
